@@ -1,4 +1,3 @@
-using SunnyUI;
 using HZH_Controls.Forms;
 using Common.Attributes;
 
