@@ -30,6 +30,7 @@ namespace RenleDex
         public Getelement()
         {
             InitializeComponent();
+            rm = MyItem6.setlangeuare1(language);
             try
             {
                 // Setting SelectedIndex here raises the SelectedIndexChanged handlers, which fill
@@ -48,6 +49,7 @@ namespace RenleDex
         {
             language = lang;
             InitializeComponent();
+            rm = MyItem6.setlangeuare1(lang);
             try
             {
                 GetTagTypeBox.SelectedIndex = 0;
@@ -58,7 +60,6 @@ namespace RenleDex
             mytf.Subscript = 0;
             mytf.x = 0;
             mytf.y = 0;
-            rm = MyItem6.setlangeuare1(lang);
         }
         private void button3_Click(object sender, EventArgs e)
         {

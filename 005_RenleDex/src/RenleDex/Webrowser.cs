@@ -76,6 +76,7 @@ namespace RenleDex
         public void setlanguare(int langeuage)
         {
             language = langeuage;
+            rm = MyItem6.setlangeuare1(langeuage);
             // The thread's UI culture must change before the resources are reapplied, so the
             // localized texts load.
             System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(langeuage);
