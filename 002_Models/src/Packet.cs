@@ -28,6 +28,37 @@ namespace Models
         AutoReportInputCmd          = 0xC041,
         AutoReportAnalogyCmd        = 0xC042,
         AutoReportTempCmd           = 0xC043,
+
+        // The names the relay-board program (ELRELOR) uses for the same commands.
+        READ_CLOSE_ALL_RLY          = RelayTransportCmd,
+        RELAY_READ                  = RelayTransportCmd,
+        RS232_DIS_TRANSP            = RS232TransportCmd,
+        RS485_FIXED_TRANSP          = RS485TransportCmd,
+        // Energy-meter Modbus frames go out through the fixed RS485 port; their replies come
+        // back as RS485_FIXED_TRANSP.
+        READ_REQUEST_04             = RS485TransportCmd,
+
+        SYN_SMART_IFTTT_CONFIG      = IftttConfigCmd,
+        UPDATE_HMI_LOGIC_PROTOCOL   = WritePcDownloadUsrCmd,
+        CLEAR_IFTTT_CONFIG          = DeleteIftttCfg,
+        CLEAR_DEFINED_PROTOCOL_CONFIG = DeleteUsrDefCmd,
+
+        READ_IFTTT_LOGIC            = ReadIftttConfigCmd,
+        READ_HMI_LOGIC_PROTOCOL     = ReadPcDownloadUsrCmd,
+        SERVERSET_SMARTBOARD_ID_READ_IN_OUT_SINGLE = ReadSwitchCmd,
+        SERVERSET_SMARTBOARD_ID_READ_IN_ANALOG_SINGLE = ReadAnalogCmd,
+        SERVERSET_SMARTBOARD_ID_READ_IN_TEMP_SINGLE = ReadTemperatureCmd,
+        RESPONSE_IF_CMD_CTRL_EXCUTE_STATUS = ReadIftttCurrentExcuteStatusCmd,
+
+        SYN_MAINBOARD_PARAM_CONFIG  = WriteMainboardParamSetup,
+        UPDATE_RTC_PARAM_CONFIG     = SyncTimeCmd,
+        ONOFF_AUTOREPORT_FASTCGI    = AutoReportOnoffCmd,
+        SERVERSET_SMART_BOARD_ID_QUERY_SMART_BOARD_MAINBOARD_PARAM = ReadMainboardParamCmd,
+
+        // The reports the board sends by itself while auto-report is on.
+        READ_IN_OUT_SINGLE          = AutoReportInputCmd,
+        READ_IN_ANALOG_SINGLE       = AutoReportAnalogyCmd,
+        READ_IN_TEMP_SINGLE         = AutoReportTempCmd,
     }
 
     public class Packet

@@ -35,7 +35,6 @@ namespace ELRELOR
                 rcv_analogy.MinValue = Convert.ToInt32(uctbMinValue.Text.Replace(" ", ""));
                 rcv_analogy.UnitStr = uctbUnit.Text.Replace(" ", "");
                 rcv_analogy.MeterDegrees = Convert.ToInt32(uctbDegree.Text.Replace(" ", ""));
-                rcv_analogy.Value = float.Parse((uctbFactor.Text.Replace(" ", "")));
             }
             catch { return; }
             frmMain.rcv_analogy_properity_set = rcv_analogy;

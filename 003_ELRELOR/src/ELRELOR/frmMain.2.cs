@@ -1,5 +1,4 @@
   using HPSocket;
-using HPSocket.Socket;
 using HZH_Controls;
 using HZH_Controls.Controls;
 using HZH_Controls.Forms;

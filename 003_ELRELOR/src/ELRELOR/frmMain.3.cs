@@ -11,9 +11,6 @@ using System.Drawing;
 using HPSocket;
 using HPSocket.Tcp;
 using MYUtil;
-using MYUtil.MYGeneral;
-using MYUtil.MYCRC;
-using MYUtil.MYCrypto;
 using Models;
 using HZH_Controls.Controls;
 using HZH_Controls.Forms;
@@ -28,7 +25,7 @@ namespace ELRELOR
         {
             if (!flag_conn_status)
                 return;
-            Send((PacketType)DevConst.DEV_COMM_FIXEDREAD, new byte[] { 0xff });
+            Send(PacketType.SERVERSET_SMARTBOARD_ID_READ_IN_ANALOG_SINGLE, new byte[] { 0xff });
         }
 
         private void ubReadAlwaysAnalogy_BtnClick(object sender, EventArgs e)
@@ -660,6 +657,7 @@ namespace ELRELOR
                 Thread.Sleep(15000);
                 ControlHelper.ThreadInvokerControl(this, () =>
                 {
+                    bReadIftttMode = false;
                     if(StaticDef.export_all_ifttt_list == null || !(StaticDef.export_all_ifttt_list.Count>0))
                     {
                         FrmTips.ShowTipsInfo(this, "The IFTTT configuration-file is empty!");

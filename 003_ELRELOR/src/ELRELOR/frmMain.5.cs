@@ -1,4 +1,3 @@
-using HPSocket.Net;
 using HZH_Controls.Forms;
 using System;
 using System.ComponentModel;

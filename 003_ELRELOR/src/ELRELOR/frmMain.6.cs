@@ -43,10 +43,11 @@ namespace ELRELOR
         public bool IsEnableLog { set; get; } = false;
 
         /// <summary>
-        /// Also used as the height of lblSystemTime and the width of label13 in
+        /// The frame header: mark, version, type, length, 28-byte DeviceID at 6 and 10-byte
+        /// ExtendData at 34. Also used as the height of lblSystemTime and the width of label13 in
         /// InitializeComponentPart5, so changing it changes those layouts too.
         /// </summary>
-        private static int PacketHeadLength = 6;
+        private static int PacketHeadLength = 44;
         /// <summary>
         /// 0xff gives 255 flags, indices 0 to 254; index 255 is out of range.
         /// </summary>

@@ -8,8 +8,6 @@ using System.Net.NetworkInformation;
 using System.Timers;
 using System.Media;
 using Models;
-using HPSocket.Udp;
-using HPSocket.Sdk;
 using HPSocket;
 
 using System.Linq;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Drawing;
 using HPSocket;
-using HPSocket.Sdk;
 using MYUtil;
 using System.Runtime.InteropServices;
 using HZH_Controls.Forms;
