@@ -37,8 +37,7 @@ namespace Launcher {
             this.puddingbutton12.setYize(this.puddingbutton12.Location.Y);
             this.puddingbutton11.setXize(this.puddingbutton11.Location.X);
             this.puddingbutton11.setYize(this.puddingbutton11.Location.Y);
-            // This run, down to puddingbutton21, gives each button its own position. Of these,
-            // only puddingbutton36 is later handed a different one.
+            // This run, down to puddingbutton21, gives each button its own position.
             this.puddingbutton29.setXize(this.puddingbutton29.Location.X);
             this.puddingbutton29.setYize(this.puddingbutton29.Location.Y);
             this.puddingbutton36.setXize(this.puddingbutton36.Location.X);
@@ -90,11 +89,8 @@ namespace Launcher {
             // receive X 120 and Y 340.
             this.puddingbutton20.setXize(this.puddingbutton11.Location.X);
             this.puddingbutton20.setYize(this.puddingbutton11.Location.Y);
-            // puddingbutton36 was already given its own location further up. This pair runs later
-            // and gives it puddingbutton11's X and Y, so the last values it receives are
-            // puddingbutton11's. Moving either pair changes which position it ends with.
-            this.puddingbutton36.setXize(this.puddingbutton11.Location.X);
-            this.puddingbutton36.setYize(this.puddingbutton11.Location.Y);
+            this.puddingbutton120.setXize(this.puddingbutton11.Location.X);
+            this.puddingbutton120.setYize(this.puddingbutton11.Location.Y);
             this.puddingbutton19.setXize(this.puddingbutton11.Location.X);
             this.puddingbutton19.setYize(this.puddingbutton11.Location.Y);
             this.puddingbutton47.setXize(this.puddingbutton11.Location.X);

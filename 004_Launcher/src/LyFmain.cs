@@ -539,20 +539,20 @@ namespace Launcher
         /// </summary>
         private void initalbuttion()
         {
-            LinkButton bt1 = new LinkButton(urls: "https://www.bilibili.com/video/av59946599?from=search&seid=14924444633960420062");
+            LinkButton bt1 = new LinkButton(url: "https://www.bilibili.com/video/av59946599?from=search&seid=14924444633960420062");
             this.buttion1.setlabel("c#教程");
             this.buttion1.setbutons(bt1);
-            LinkButton bt2 = new LinkButton(urls: "https://www.bilibili.com/video/av11361088?from=search&seid=4504955912568470567");
+            LinkButton bt2 = new LinkButton(url: "https://www.bilibili.com/video/av11361088?from=search&seid=4504955912568470567");
             this.buttion2.setlabel("java教程");
             
             this.buttion2.setbutons(bt2);
-            LinkButton bt3 = new LinkButton(urls: "https://www.bilibili.com/video/av41559729?from=search&seid=5947312721903926044");
+            LinkButton bt3 = new LinkButton(url: "https://www.bilibili.com/video/av41559729?from=search&seid=5947312721903926044");
             this.buttion3.setlabel("c++教程");
             this.buttion3.setbutons(bt3);
-            LinkButton bt4 = new LinkButton(urls: "https://www.bilibili.com/video/av9430200?from=search&seid=6908873258117226572");
+            LinkButton bt4 = new LinkButton(url: "https://www.bilibili.com/video/av9430200?from=search&seid=6908873258117226572");
             this.buttion4.setlabel("c教程");
             this.buttion4.setbutons(bt4);
-            LinkButton bt5 = new LinkButton(urls: "https://www.bilibili.com/video/av12863134?from=search&seid=13773848839056504370");
+            LinkButton bt5 = new LinkButton(url: "https://www.bilibili.com/video/av12863134?from=search&seid=13773848839056504370");
             this.buttion5.setlabel("PHP教程");
             this.buttion5.setbutons(bt5);
 
@@ -653,7 +653,8 @@ namespace Launcher
                 this.Invoke(new MethodInvoker(() =>
                 {
 
-                string text = this.textBox1.Text;
+                // The box is multiline, so Enter has already added a line break; Trim drops it.
+                string text = this.textBox1.Text.Trim();
                  // The name list is read from the XML again on every search, so edits to the file
                  // take effect without a restart.
                  List<string> L = LoadLib.Load.Getruns("lySname", name: "LyDatename.xml");

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace office365Map
+{
+    /// <summary>
+    /// A top-bar button; the launcher gives it no action.
+    /// </summary>
+    public class Buttonreturn : UserControl
+    {
+    }
+}
