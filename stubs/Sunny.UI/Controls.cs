@@ -61,6 +61,12 @@ namespace Sunny.UI
 
     public class UIComboBox : ComboBox
     {
+        /// <summary>Its own binding context: two combos bound to one list keep separate selections.</summary>
+        public UIComboBox()
+        {
+            BindingContext = new BindingContext();
+        }
+
         public UIStyle Style { get; set; }
         public Color RectColor { get; set; }
         public ContentAlignment TextAlignment { get; set; }

@@ -24,6 +24,8 @@ namespace EDMS.FEnum
         /// </summary>
         工频逆变器 = 0x10,
 
+        INV = 工频逆变器,
+
         MPPT控制器 = 0x20,
 
         电池包BMS = 0x30,

@@ -12,11 +12,6 @@ namespace EDMS.FTool
     public partial class DataHandle
     {
         /// <summary>
-        /// 产品类型 0:逆变器；1:充电机
-        /// </summary>
-        public static sbyte DeviceType = 0;
-
-        /// <summary>
         /// 机种型号
         /// </summary>
         public static string DeviceSubType = "";

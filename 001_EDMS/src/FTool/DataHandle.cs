@@ -16,64 +16,6 @@ namespace EDMS.FTool
         public static int DeviceType = 0;
 
         /// <summary>
-        /// 欲进行操作的设备型号
-        /// </summary>
-        public static string DeviceSubType = "";
-
-        /// <summary>
-        /// 当前屏幕的中心点
-        /// </summary>
-        public readonly static Point CenterScreenPoint = new Point(PubConst.ScreenWidth / 2, PubConst.ScreenHeight / 2);
-
-        /// <summary>
-        /// C# has no octal literals, so 01120 is simply 1120. The "+100" entries are 1220 and 1240.
-        /// </summary>
-        public static Dictionary<int, string> DicSubTypeLowFreqInv = new Dictionary<int, string>()
-        {
-            { 01120, "LF1120" },
-            { 01140, "LF1140" },
-            { 01120 + 100, "LF2120" },
-            { 01140 + 100, "LF2140" }
-        };
-
-        public static Dictionary<int, string> DicSubTypeHighFreqInv = new Dictionary<int, string>()
-        {
-            { 0211, "HF0211" },
-            { 0221, "HF0221" },
-            { 0241, "HF0241" },
-            { 0421, "HF0421" },
-            { 0441, "HF0441" },
-            { 0222, "HF0222" },
-            { 0242, "HF0242" }
-        };
-
-        /// <summary>
-        /// The leading zero is ignored, so the key is 23100120.
-        /// </summary>
-        public static Dictionary<int, string> DicSubTypeIVGM = new Dictionary<int, string>()
-        {
-            { 023100120, "IVGM2310120" },
-            { 023100240, "IVGM2310240" },
-            { 023100360, "IVGM2310360" },
-            { 023210120, "IVGM2321120" },
-            { 023210240, "IVGM2321240" },
-            { 023210360, "IVGM2321360" }
-        };
-
-        public static Dictionary<int, string> DicSubTypeBMS = new Dictionary<int, string>()
-        {
-            { 34102, "WCL34102" },
-            { 51102, "WCL51102" },
-            { 46154, "WCL46154" },
-            { 34104, "WCL34104" },
-            { 51104, "WCL51104" },
-            { 46156, "WCL46156" },
-            { 34162, "WCL34162" },
-            { 51162, "WCL51162" },
-            { 46166, "WCL46166" }
-        };
-
-        /// <summary>
         /// 正常速率
         /// </summary>
         public static int NormalSpeed = 1500;
@@ -82,16 +24,6 @@ namespace EDMS.FTool
         /// 停止发送时速率
         /// </summary>
         public static int StopSpeed = 1000;
-
-        public static Dictionary<ushort, DataSettingInfo> DicEEPROMSettingDatasBMSLow = new Dictionary<ushort, DataSettingInfo>();
-
-        public static Dictionary<ushort, DataSettingInfo> DicEEPROMSettingDatasBMSLow_BAK = new Dictionary<ushort, DataSettingInfo>();
-
-        public static Dictionary<ushort, DataSettingInfo> DicEEPROMSettingDatasBMS = new Dictionary<ushort, DataSettingInfo>();
-
-        public static Dictionary<ushort, DataSettingInfo> DicEEPROMSettingDatasINV = new Dictionary<ushort, DataSettingInfo>();
-
-        public static Dictionary<ushort, DataSettingInfo> DicEEPROMSettingDatasIVGM = new Dictionary<ushort, DataSettingInfo>();
 
         /// <summary>
         /// The codes here are the values tested elsewhere: 0x10 = 16 is LowInverter, 0x50 = 80 is

@@ -218,6 +218,8 @@ namespace SyraNor
             // Status and packet index are set before the first write, since the reader thread may
             // handle the confirm right away.
             Status = 0x01;
+            // The timeout runs from the first packet until the run command is answered.
+            timer1.Enabled = true;
             send_data_zheng();
             btn_send.Enabled = false;
         }
@@ -277,6 +279,8 @@ namespace SyraNor
             send_data[send_data.Length - 3] = (byte)(CRC16 / 256);
             send_data[send_data.Length - 2] = (byte)(CRC16 % 256);
             len = send_data.Length;
+            // Kept as datatosend, so Rec_Err resends this packet on an error reply.
+            datatosend = send_data;
             serialPort1.Write(send_data, 0, len);
 
         }

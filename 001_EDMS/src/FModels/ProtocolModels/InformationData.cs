@@ -1,5 +1,4 @@
 using Common.Attributes;
-using Common.Extensions;
 using HZH_Controls.Forms;
 using System;
 

@@ -19,7 +19,7 @@ using Sunny.UI;
 
 namespace EDMS.Forms.Page
 {
-    public partial class FPageBMS : UITitlePageZALDENO
+    public partial class FPageBMS : UITitlePageCCY
     {
         public FPageBMS(string text, int iDeviceType, string strSubType)
         {
@@ -110,10 +110,10 @@ namespace EDMS.Forms.Page
 
                     // The high byte is the module index and the low byte is the cell index, both
                     // counted from 0. For example, 0x0203 is labelled "Module3_No.4".
-                    byte routMin = (byte)(RealTimeDataBMS.CellTempMinNo >> 8);
-                    byte noMin = (byte)(RealTimeDataBMS.CellTempMinNo & 0xFF);
-                    byte routMax = (byte)(RealTimeDataBMS.CellTempMaxNo >> 8);
-                    byte noMax = (byte)(RealTimeDataBMS.CellTempMaxNo & 0xFF);
+                    byte routMin = (byte)((int)RealTimeDataBMS.CellTempMinNo >> 8);
+                    byte noMin = (byte)((int)RealTimeDataBMS.CellTempMinNo & 0xFF);
+                    byte routMax = (byte)((int)RealTimeDataBMS.CellTempMaxNo >> 8);
+                    byte noMax = (byte)((int)RealTimeDataBMS.CellTempMaxNo & 0xFF);
                     listExtTemp.AddRange(new double[] { RealTimeDataBMS.CellTempMin, RealTimeDataBMS.CellTempMax });
                     listXExtTemp.AddRange(new string[] { $"Module{routMin+1}_No.{noMin+1}", $"Module{routMax + 1}_No.{noMax + 1}" });
 

@@ -357,7 +357,7 @@ namespace EDMS.Forms.Page
                         var strUnit = attribute.Unit;
                         // For example, with Name_en "Battery voltage", value 52.1 and unit "V",
                         // this gives "Battery voltage: 52.1V". Chinese uses a full-width colon.
-                        strResult = GlobalParams.CurrentSelectedLanguage == LanguageEnum.Chinese ? string.Format("{0}：{1}{2}", strCn, dValue, strUnit) : string.Format("{0}: {1}{2}", strEn, dValue, strUnit);
+                        strResult = GlobalParams.CurrentSelectedLanguage == MultiLanguageEnum.中文 ? string.Format("{0}：{1}{2}", strCn, dValue, strUnit) : string.Format("{0}: {1}{2}", strEn, dValue, strUnit);
                     }
                 }
             }
@@ -520,7 +520,7 @@ namespace EDMS.Forms.Page
                         // The value shown in the grid is saved before scaling; the device value is
                         // the rounded, scaled integer. For example, 12.34 with Rate 2 becomes
                         // 1234.
-                        dVal = (ushort)Math.Round(dVal * Math.Pow(10, Math.Abs(dsi.Rate)));
+                        dVal = Math.Round(dVal * Math.Pow(10, Math.Abs(dsi.Rate)));
                         ushort[] arrValues = DataHandle.ConvertIntToArrUshort(dVal, attribute.Size);
                         AddOrUpdateDicEEPROM(dpc.ParamAddr, arrValues);
                         dgv.DataSource = dgvs;
