@@ -472,7 +472,7 @@ namespace RelayBoard
                 Thread.Sleep(100);
                 if (valuesFile != null && File.Exists(valuesFile) && File.GetLastWriteTime(valuesFile) != valuesTime)
                     LoadValues();
-                List<int> fire = new List<int>();
+                List<(int number, Rule rule)> fire = new List<(int, Rule)>();
                 List<KeyValuePair<PacketType, byte[]>> reports = new List<KeyValuePair<PacketType, byte[]>>();
                 lock (sync)
                 {
@@ -483,18 +483,17 @@ namespace RelayBoard
                             continue;
                         bool met = rule.Conds.Length > 0 && Enumerable.Range(0, rule.Conds.Length / 6).All(k => Condition(rule, k));
                         if (met && !rule.Firing)
-                            fire.Add(i);
+                            fire.Add((i, rule));
+                        rule.Ran = met && (rule.Ran || !rule.Firing);
                         rule.Firing = met;
-                        rule.Ran = met && (rule.Ran || fire.Contains(i));
                     }
                     if (autoReport)
                         Reports(reports);
                 }
-                foreach (int i in fire)
+                foreach (var f in fire)
                 {
-                    Rule rule = rules[i];
-                    Log(string.Format("IFTTT rule {0} executes", i));
-                    Task.Run(() => Execute(rule));
+                    Log(string.Format("IFTTT rule {0} executes", f.number));
+                    Task.Run(() => Execute(f.rule));
                 }
                 foreach (var r in reports)
                     Broadcast(r.Key, r.Value);

@@ -132,7 +132,7 @@ namespace Tests.ELRELOR
                 s.Click("ucbtnExport");
 
                 string file = s.Dir + string.Format("IftttConfiguration{0:yyyyMMdd}.txt", DateTime.Now);
-                Assert.True(BoardSession.Wait(() => File.Exists(file), 25000));
+                Assert.True(BoardSession.Wait(() => File.Exists(file), 25000), string.Join("|", s.Tips) + "\n" + s.BoardLog);
                 // The file holds the list as the export built it (a late reply to one of the 50
                 // reads can replace the list on the page afterwards).
                 string[] lines = File.ReadAllLines(file);

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using ELRELOR;
@@ -47,7 +46,6 @@ namespace Tests.ELRELOR
         public readonly List<string> Dialogs = new List<string>();
 
         private readonly Process board;
-        private readonly StringBuilder boardLog = new StringBuilder();
         private readonly System.Windows.Forms.Timer dialogTimer = new System.Windows.Forms.Timer { Interval = 50 };
         private readonly string iniFile = frmMain.iniFilePath, uiIniFile = frmMain.iniUIFilePath, saveFile = frmMain.PathForSaveFile;
         private readonly bool hadData = Directory.Exists(Path.Combine(Application.StartupPath, "Data"));
@@ -61,18 +59,11 @@ namespace Tests.ELRELOR
                 if (startBoard)
                 {
                     File.WriteAllText(Dir + "values.txt", values);
+                    // The stand-in's log goes to a file (through sh), so that no pipe ties its end
+                    // to this process.
                     string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RelayBoard.exe");
-                    board = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}values.txt\"", exe, Port, Dir))
-                    {
-                        UseShellExecute = false,
-                        RedirectStandardOutput = true,
-                        RedirectStandardError = true,
-                        CreateNoWindow = true
-                    });
-                    board.OutputDataReceived += (s, e) => { lock (boardLog) boardLog.AppendLine(e.Data); };
-                    board.ErrorDataReceived += (s, e) => { lock (boardLog) boardLog.AppendLine(e.Data); };
-                    board.BeginOutputReadLine();
-                    board.BeginErrorReadLine();
+                    board = Process.Start(new ProcessStartInfo("/bin/sh",
+                        string.Format("-c \"exec mono '{0}' {1} '{2}values.txt' > '{2}board.log' 2>&1\"", exe, Port, Dir)) { UseShellExecute = false });
                     Assert.True(Wait(() => BoardLog.Contains("listening"), 15000), "the stand-in did not start");
                 }
 
@@ -110,9 +101,17 @@ namespace Tests.ELRELOR
             }
         }
 
+        /// <summary>What the stand-in has logged so far.</summary>
         public string BoardLog
         {
-            get { lock (boardLog) return boardLog.ToString(); }
+            get
+            {
+                if (!File.Exists(Dir + "board.log"))
+                    return "";
+                using (FileStream f = new FileStream(Dir + "board.log", FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (StreamReader r = new StreamReader(f))
+                    return r.ReadToEnd();
+            }
         }
 
         public void SetValues(string values) => File.WriteAllText(Dir + "values.txt", values);
@@ -194,7 +193,7 @@ namespace Tests.ELRELOR
             {
                 if (!board.HasExited)
                     board.Kill();
-                board.WaitForExit(5000);
+                Wait(() => board.HasExited);
                 board.Dispose();
             }
             frmMain.iniFilePath = iniFile;

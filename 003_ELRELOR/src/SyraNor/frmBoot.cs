@@ -218,8 +218,6 @@ namespace SyraNor
             // Status and packet index are set before the first write, since the reader thread may
             // handle the confirm right away.
             Status = 0x01;
-            // The timeout runs from the first packet until the run command is answered.
-            timer1.Enabled = true;
             send_data_zheng();
             btn_send.Enabled = false;
         }
@@ -252,6 +250,9 @@ namespace SyraNor
             // Sends 1034 bytes. len is kept in a field so Rec_Err can write the same buffer again
             // on an error reply.
             len = datatosend.Length - 1;
+            // Each packet gets its own timeout window.
+            timer1.Stop();
+            timer1.Start();
             serialPort1.Write(datatosend, 0, len);
         }
         private void send_data_yu()
@@ -281,6 +282,8 @@ namespace SyraNor
             len = send_data.Length;
             // Kept as datatosend, so Rec_Err resends this packet on an error reply.
             datatosend = send_data;
+            timer1.Stop();
+            timer1.Start();
             serialPort1.Write(send_data, 0, len);
 
         }
@@ -320,6 +323,8 @@ namespace SyraNor
                 if (((packet_send == packet_zheng + 1) || ((packet_send == packet_zheng) && (packet_yu == 0))))
                 {
                     str = ("Data send complete" + "\r\n");
+                    // No command is out until the run command.
+                    timer1.Enabled = false;
                     textBox1.AppendText(str);
                     btn_app.Enabled = true;
                     Status = 0x02;
@@ -452,6 +457,7 @@ namespace SyraNor
 
         private void btn_app_Click(object sender, EventArgs e)
         {
+            timer1.Start();
             serialPort1.Write(App_CMD, 0, 6);
         }
 
