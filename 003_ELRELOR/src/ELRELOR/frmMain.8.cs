@@ -325,25 +325,34 @@ namespace ELRELOR
             Send((PacketType)DevConst.DEV_COMM_FIXEDREAD, new byte[] { 0xff });
         }
 
+        /// <summary>
+        /// Starts or stops a home-page "Read Always" poll, as ubReadAlwaysAnalogy_BtnClick does for the
+        /// analog channels, and returns whether it now runs.
+        /// </summary>
+        private bool ToggleReadAlways(System.Windows.Forms.Timer timer, EventHandler tick, bool running, NumericUpDown interval, UCBtnExt button)
+        {
+            if (!running)
+            {
+                timer.Interval = Convert.ToInt32(interval.Value);
+                timer.Tick += tick;
+                timer.Start();
+            }
+            else
+            {
+                timer.Tick -= tick;
+                timer.Stop();
+            }
+            button.BtnText = ReadAlwaysText(!running);
+            interval.Enabled = running;
+            return !running;
+        }
+
         private void ubReadAlwaysIO_BtnClick(object sender, EventArgs e)
         {
             if (!flag_conn_status)
                 return;
             cmbReadIO.SelectedIndex = 0;
-            if (!flag_read_io_always)
-            {
-                tim_io.Interval = Convert.ToInt32(nudIOAlways.Value);
-                tim_io.Tick += Tim_io_Tick;
-                tim_io.Start();
-            }
-            else
-            {
-                tim_io.Tick -= Tim_io_Tick;
-                tim_io.Stop();
-            }
-            flag_read_io_always = !flag_read_io_always;
-            ucbtnReadAlwaysIO.BtnText = ReadAlwaysText(flag_read_io_always);
-            nudIOAlways.Enabled = !flag_read_io_always;
+            flag_read_io_always = ToggleReadAlways(tim_io, Tim_io_Tick, flag_read_io_always, nudIOAlways, ucbtnReadAlwaysIO);
         }
 
         private void ubReadOnceTemp_BtnClick(object sender, EventArgs e)
@@ -358,20 +367,7 @@ namespace ELRELOR
             if (!flag_conn_status)
                 return;
             cmbReadTemp.SelectedIndex = 0;
-            if (!flag_read_temp_always)
-            {
-                tim_temp.Interval = Convert.ToInt32(nudTempSet.Value);
-                tim_temp.Tick += Tim_temp_Tick;
-                tim_temp.Start();
-            }
-            else
-            {
-                tim_temp.Tick -= Tim_temp_Tick;
-                tim_temp.Stop();
-            }
-            flag_read_temp_always = !flag_read_temp_always;
-            ucbtnReadAlwaysTemp.BtnText = ReadAlwaysText(flag_read_temp_always);
-            nudTempSet.Enabled = !flag_read_temp_always;
+            flag_read_temp_always = ToggleReadAlways(tim_temp, Tim_temp_Tick, flag_read_temp_always, nudTempSet, ucbtnReadAlwaysTemp);
         }
 
         /// <summary>
@@ -432,12 +428,7 @@ namespace ELRELOR
 
         private void btnClrUsrdefAll_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show(this, "Would you want to delete all UsrDefine configuration?", "Delete Configuration Dialog:",
-                MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) != DialogResult.Yes)
-                return;
-            Send((PacketType)DevConst.DEV_COMM_USERDEF_DEL, new byte[] { 0xff });
-            Delay(300);
-            btnReadUsrDef_Click(null, null);
+            ucbtnDeleteAllUsr_BtnClick(sender, e);
         }
 
         private void btnClrUsrDefDis_Click(object sender, EventArgs e)
