@@ -18,7 +18,10 @@ namespace Example
             string url = args.Length > 1 ? args[1] : "about:blank";
             Application.EnableVisualStyles();
             Form host = new Form { IsMdiContainer = true, Text = "RenleDex", Width = 1100, Height = 720 };
-            Webrowser wb = new Webrowser(lang) { MdiParent = host, StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(0, 0), Size = new System.Drawing.Size(630, 600) };
+            Webrowser wb = new Webrowser(lang) { MdiParent = host, StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(0, 0) };
+            // As a host does: sets the thread's UI culture, so both forms load the chosen language.
+            wb.setlanguare(lang);
+            wb.Size = new System.Drawing.Size(630, 600);
             wb.webBrowser1.Tag = new wz();
             wb.MyEvent += b => host.Text = "RenleDex - " + b.Url;
             wb.Show();

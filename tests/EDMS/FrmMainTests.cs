@@ -109,6 +109,7 @@ namespace Tests.EDMS
 
         private static double Number(string text, string unit) => double.Parse(text.Substring(0, text.Length - unit.Length));
 
+        // The write tests below write other registers, so these hold the device's first values.
         [Theory]
         [InlineData(typeof(FPageBMS), "Basic", 8261, "3.45")]
         [InlineData(typeof(FPageINV), "Basic", 8482, "56.4")]
@@ -136,8 +137,8 @@ namespace Tests.EDMS
         public void IvgmPage_WritesAnEditedTwoWordParameterToTheDevice()
         {
             var page = rig.Page<FPageIVGM>();
-            EditAndSend(page, "dgvBasic", page.ListEEPBasic, 0x2105, "2.5");
-            rig.UntilLogged(() => page.ListEEPBasic.Single(r => r.ParamAddr == 0x2105).ParamCurrentValue == "2.5");
+            EditAndSend(page, "dgvBasic", page.ListEEPBasic, 0x2108, "2.5");
+            rig.UntilLogged(() => page.ListEEPBasic.Single(r => r.ParamAddr == 0x2108).ParamCurrentValue == "2.5");
         }
 
         /// <summary>Clicks the row, types the value into the page's input dialog, and clicks the page's Set button.</summary>
@@ -167,14 +168,14 @@ namespace Tests.EDMS
         {
             var page = rig.Page<FPageBMS>();
             string path = Path.Combine(Path.GetTempPath(), $"edms-{Guid.NewGuid():N}.fls");
-            File.WriteAllLines(path, new[] { FlsLine(8261, 3500), FlsLine(8297, 80, 90) });
+            File.WriteAllLines(path, new[] { FlsLine(8262, 3300), FlsLine(8297, 80, 90) });
             rig.Ui(() =>
             {
                 rig.Find<Control>(page, "linkLabel").Text = path;
                 FrmMainRig.Click(rig.Find<Button>(page, "btnSetting"));
             });
             Func<int, string> value = addr => page.ListEEPBasic.Single(r => r.ParamAddr == addr).ParamCurrentValue;
-            rig.UntilLogged(() => value(8261) == "3.5" && value(8297) == "80" && value(8298) == "90");
+            rig.UntilLogged(() => value(8262) == "3.3" && value(8297) == "80" && value(8298) == "90");
             File.Delete(path);
         }
 
@@ -230,7 +231,9 @@ namespace Tests.EDMS
         private void WithHisData(UITitlePageCCY page, Action<FrmHisData> act)
         {
             string table = page is FPageINV ? "tbRealTimeDataINV" : page is FPageIVGM ? "tbRealTimeDataIVGM" : "tbRealTimeDataBMS";
-            rig.UntilLogged(() => SQLiteHelper.Query($"select count(*) from {table}").Tables[0].Rows[0][0].ToString() != "0");
+            // The row each page stores when its first reading sets the mode text, long before the
+            // 60 s timer stores one.
+            rig.UntilLogged(() => SQLiteHelper.Query($"select count(*) from {table} where DataType = 'Unnormal'").Tables[0].Rows[0][0].ToString() != "0");
             rig.Ui(() => rig.Find<Button>(rig.Main, "btnHisData").PerformClick());
             var his = rig.Ui(() => Application.OpenForms.OfType<FrmHisData>().Single());
             try

@@ -127,7 +127,7 @@ namespace Tests.ELRELOR
             using (BoardSession s = new BoardSession())
             {
                 EditRule(s, 2, "two");
-                EditRule(s, 30, "thirty");
+                EditRule(s, 5, "five");
 
                 s.Click("ucbtnExport");
 
@@ -137,8 +137,9 @@ namespace Tests.ELRELOR
                 // reads can replace the list on the page afterwards).
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal("Export All Configuration-file Here:", lines[1]);
-                Assert.Equal(new[] { "***IFTTT Number:02   Then Execute Nums:01***", "***IFTTT Number:30   Then Execute Nums:01***" },
-                    lines.Where(l => l.StartsWith("***IFTTT Number")));
+                // The export collects replies for a fixed window; rules early in its 50 reads are in it.
+                Assert.True(new[] { "***IFTTT Number:02   Then Execute Nums:01***", "***IFTTT Number:05   Then Execute Nums:01***" }
+                    .SequenceEqual(lines.Where(l => l.StartsWith("***IFTTT Number"))), string.Join("|", lines) + "\n" + s.BoardLog);
                 Assert.Contains("OutDef1:   RelayOutType:[ Channel(Channel02) Set the relay OPEN ]", lines);
             }
         }

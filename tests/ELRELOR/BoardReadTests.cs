@@ -65,7 +65,7 @@ namespace Tests.ELRELOR
 
                 BoardSession.Click(button);
 
-                Assert.Equal("AutoReport Off", button.BtnText);
+                Assert.True(BoardSession.Wait(() => button.BtnText == "AutoReport Off"), button.BtnText);
                 Assert.True(BoardSession.Wait(() => Lamps(s, "grbInput").SequenceEqual(InputLamps)));
                 // A changed input is reported without a read.
                 s.SetValues(BoardSession.Values.Replace("inputs=1,0,", "inputs=1,1,"));
@@ -73,7 +73,7 @@ namespace Tests.ELRELOR
 
                 BoardSession.Click(button);
 
-                Assert.Equal("AutoReport On", button.BtnText);
+                Assert.True(BoardSession.Wait(() => button.BtnText == "AutoReport On"), button.BtnText);
                 s.SetValues(BoardSession.Values.Replace("inputs=1,0,", "inputs=0,1,"));
                 BoardSession.Pump(1000);
                 Assert.Equal(Color.Green, Lamps(s, "grbInput")[0]);

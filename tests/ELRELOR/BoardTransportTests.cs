@@ -52,17 +52,16 @@ namespace Tests.ELRELOR
                 TextBox read = s.Get<TextBox>("tbUsrDefReadUsr");
 
                 s.Click("ucbtnSendUsrDef");
-                Assert.Contains("PC download user define protocol success!", s.Tips);
-                s.Click("ucbtnReadUsrDef");
 
+                // The read-back that follows the write shows the slot written.
+                Assert.True(BoardSession.Wait(() => s.Tips.Contains("PC download user define protocol success!")), string.Join("|", s.Tips) + "\n" + s.BoardLog);
                 Assert.True(BoardSession.Wait(() => read.Text == "Amount 1,Current Number03 Defined Cmd:\r\nAT+PING"), read.Text);
 
                 s.Answer = "Yes";
                 s.Click("ucbtnDeleteCur");
-                s.Click("ucbtnReadUsrDef");
 
                 Assert.Equal(new[] { "Would you want to delete select UsrDefine configuration?" }, s.Dialogs);
-                Assert.Contains("Clear UsrDefine Configuration Success!", s.Tips);
+                Assert.True(BoardSession.Wait(() => s.Tips.Contains("Clear UsrDefine Configuration Success!")), string.Join("|", s.Tips) + "\n" + s.BoardLog);
                 Assert.True(BoardSession.Wait(() => read.Text == "Read Channel Success, but it is empty!"), read.Text);
             }
         }

@@ -64,7 +64,8 @@ namespace Tests.ELRELOR
     public sealed class BootTests : IClassFixture<BootRig>, IDisposable
     {
         private readonly BootRig rig;
-        private readonly byte[] firmware = new byte[3 * 1024 + 300];
+        // 20 whole packets and a short one: enough for the log box to scroll.
+        private readonly byte[] firmware = new byte[20 * 1024 + 300];
         private Process device;
 
         public BootTests(BootRig rig)
@@ -118,6 +119,11 @@ namespace Tests.ELRELOR
             string image = Path.Combine(rig.dir, "image" + noisyPacket + ".bin");
             device = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BootDevice.exe")}\" {rig.Dev} {image} {noisyPacket}") { UseShellExecute = false, RedirectStandardOutput = true });
             device.StandardOutput.ReadLine();
+            // Under Mono a log written from the reader thread can hang in X11 once the box scrolls.
+            TextBox log = rig.Field<TextBox>("textBox1");
+            bool offThread = false;
+            EventHandler written = (s, e) => offThread |= log.InvokeRequired;
+            log.TextChanged += written;
             rig.Click("btn_reset_Click");
             WaitFor("goto bootloader ok");
             ChooseFirmware();
@@ -125,6 +131,8 @@ namespace Tests.ELRELOR
             WaitFor("Data send complete");
             rig.Click("btn_app_Click");
             WaitFor("Download finished begin running");
+            log.TextChanged -= written;
+            Assert.False(offThread, "the log was written from another thread than the form's");
             Assert.Equal(noisyPacket >= 0, Log.Contains("Data send error,send again"));
             // The device keeps whole 1024-byte packets: the last one padded with zeros.
             Assert.Equal(firmware.Concat(new byte[1024 - 300]), File.ReadAllBytes(image));

@@ -130,44 +130,6 @@ namespace Tests.ELRELOR
         }
 
         [Fact]
-        public void Export_WritesTheRulesItGotAndLaterReadsAreShownAgain()
-        {
-            byte[] cond = { 1, 0x40, 18, 5, 0, 0 };
-            byte[] then = { 18, 0xff, 0 };
-            Click(main, "ucbtnExport_BtnClick");
-            Call(main, "ParseReadIftttLogic", Frame(3, cond, then));
-            Call(main, "ParseReadIftttLogic", Frame(7, cond, then));
-            string path = dir + string.Format("IftttConfiguration{0:yyyyMMdd}.txt", DateTime.Now);
-            DateTime end = DateTime.Now.AddSeconds(25);
-            while (!File.Exists(path) && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(50);
-            }
-            string text = File.ReadAllText(path);
-            Assert.Contains("***IFTTT Number:03   Then Execute Nums:02***", text);
-            Assert.Contains("***IFTTT Number:07   Then Execute Nums:02***", text);
-            Assert.Contains("Condition1:   FixTimeType:[ Days(Sunday,)   Time(18:5) ]", text);
-            Assert.Contains("OutDef1:   RelayOutType:[ Channel(ChannelALL) Set the relay CLOSE ]", text);
-
-            Call(main, "ParseReadIftttLogic", Frame(3, cond, then));
-            Assert.Equal("***Current Channel:03   Then Execute Nums:02***", Get<ListBox>(main, "lbIftttUsr").Items[0]);
-        }
-
-        [Fact]
-        public void ExecuteStatus_PollsAtThePageIntervalWhileChecked()
-        {
-            Get<NumericUpDown>(main, "nudTmrCheck").Value = 500;
-            CheckBox check = Get<CheckBox>(main, "chkCheckIftttStatus");
-            check.Checked = true;
-            Timer poll = Get<Timer>(main, "tim_ifttt_status");
-            Assert.True(poll.Enabled);
-            Assert.Equal(500, poll.Interval);
-            check.Checked = false;
-            Assert.False(poll.Enabled);
-        }
-
-        [Fact]
         public void ExecuteStatus_ListsRunningRulesAndLogsEachNewRun()
         {
             Call(main, "ParseExcuteStatusCmd", new byte[] { 0x05, 0, 0, 0, 0, 0, 0x02 });

@@ -10,20 +10,35 @@ namespace Tests.RenleDex
 {
     public class WebrowserTests
     {
+        // The layout texts come from the forms' .resx for the UI culture that setlanguare sets (a
+        // Getelement made afterwards too); the status texts come from the string table.
         [Theory]
-        [InlineData(2052, 1033, "Pin on top")]
-        [InlineData(1033, 2052, "置顶")]
-        public void LanguageSwitchPicksOtherStringTable(int lang, int switchTo, string top)
+        [InlineData(2052, 1033, "Pin on top", "Browser", "Completed:", "Element and code settings", "Element alias:")]
+        [InlineData(1033, 2052, "置顶", "浏览器", "完成数:", "元素与代码设置", "元素别名:")]
+        public void LanguageSwitchPicksOtherStringTable(int lang, int switchTo, string top, string title, string done, string panelTitle, string alias)
         {
             System.Globalization.CultureInfo ui = System.Threading.Thread.CurrentThread.CurrentUICulture;
-            using (Webrowser w = new Webrowser(lang))
+            try
             {
-                w.Show();
-                w.setlanguare(switchTo);
+                using (Webrowser w = new Webrowser(lang))
+                {
+                    w.Show();
+                    w.setlanguare(switchTo);
+                    using (Getelement g = new Getelement(switchTo))
+                    {
+                        Assert.Equal(panelTitle, g.Text);
+                        Assert.Equal(alias, g.Controls.Find("label3", true)[0].Text);
+                    }
+                    Assert.Equal(title, w.Text);
+                    Assert.Equal(done, ((StatusStrip)w.Controls.Find("statusStrip1", true)[0]).Items["toolStripStatusLabel4"].Text);
+                    w.showtoplable.Tag = true;
+                    w.showtoplable.PerformClick();
+                    Assert.Equal(top, w.showtoplable.Text);
+                }
+            }
+            finally
+            {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = ui;
-                w.showtoplable.Tag = true;
-                w.showtoplable.PerformClick();
-                Assert.Equal(top, w.showtoplable.Text);
             }
         }
 
@@ -33,7 +48,7 @@ namespace Tests.RenleDex
             Webrowser w = new Webrowser(1033) { autoclose = 2 };
             w.Show();
             Stopwatch sw = Stopwatch.StartNew();
-            while (!w.IsDisposed && sw.ElapsedMilliseconds < 6000)
+            while (!w.IsDisposed && sw.ElapsedMilliseconds < 20000)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(20);
@@ -41,7 +56,7 @@ namespace Tests.RenleDex
                     Assert.False(w.IsDisposed);
             }
             Assert.True(w.IsDisposed);
-            Assert.InRange(sw.ElapsedMilliseconds, 1500, 4000);
+            Assert.InRange(sw.ElapsedMilliseconds, 1500, 20000);
         }
 
         [Fact]

@@ -443,7 +443,7 @@ namespace ELRELOR
             Array.Copy(buffer, 0, tmp, 2, buffer.Length);
             Send((PacketType)DevConst.DEV_COMM_USERDEF_WRITE, tmp);
             Delay(300);
-            btnReadUsrDef_Click(null, null);
+            ucbtnReadUsrDef_BtnClick(null, null);
         }
 
         private void ucBtnExt2_BtnClick(object sender, EventArgs e)
@@ -454,7 +454,7 @@ namespace ELRELOR
             {
                 Send((PacketType)DevConst.DEV_COMM_USERDEF_DEL, new byte[] { (byte)(cmbUsrDefChannelUsr.SelectedIndex + 1) });
                 Delay(300);
-                btnReadUsrDef_Click(null, null);
+                ucbtnReadUsrDef_BtnClick(null, null);
             }
         }
 
@@ -468,7 +468,7 @@ namespace ELRELOR
                 // uses 0xff the same way.
                 Send((PacketType)DevConst.DEV_COMM_USERDEF_DEL, new byte[] { 0xff });
                 Delay(300);
-                btnReadUsrDef_Click(null, null);
+                ucbtnReadUsrDef_BtnClick(null, null);
             }
         }
         private void ucbtnIFTTT_BtnClick(object sender, EventArgs e)

@@ -126,8 +126,8 @@ namespace SyraNor
             Ring_Buffer = new ringbuffer(4096);
 
             components = null;
-            // Rec_Right and Rec_Err run on the reader thread and touch controls; with this check
-            // off WinForms does not throw on those calls.
+            // The reader thread hands Rec_Right and Rec_Err to the form's thread, so the log, the
+            // buttons and timer1 are used from there; the check stays off as the code had it.
             Control.CheckForIllegalCrossThreadCalls = false;
             btn_send.Enabled = false;
             btn_open.Enabled = false;
@@ -139,8 +139,8 @@ namespace SyraNor
             btnRefresh_Click(null, null);
         }
         /// <summary>
-        /// Called from the reader thread on an error reply. Rtry_Times starts at 5, so four errors
-        /// are handled and the fifth resets the count and the packet index.
+        /// Run on the form's thread for an error reply that the reader thread got. Rtry_Times starts
+        /// at 5, so four errors are handled and the fifth resets the count and the packet index.
         /// </summary>
         private void Rec_Err()
         {
@@ -288,8 +288,8 @@ namespace SyraNor
 
         }
         /// <summary>
-        /// Called from the reader thread on a confirm reply. Status selects what the reply
-        /// confirms: 0 bootloader entry, 1 the last data packet, 2 the run command.
+        /// Run on the form's thread for a confirm reply that the reader thread got. Status selects
+        /// what the reply confirms: 0 bootloader entry, 1 the last data packet, 2 the run command.
         /// </summary>
         private void Rec_Right()
         {
@@ -377,7 +377,7 @@ namespace SyraNor
                         }
                         if ((CMD_Return[1] == 0x4F) && (CMD_Return[2] == 0x4B) && (CMD_Return[3] == 0xCF) && (CMD_Return[4] == 0x75))
                         {
-                            Rec_Right();
+                            BeginInvoke((MethodInvoker)Rec_Right);
 
                         }
                         else
@@ -398,7 +398,7 @@ namespace SyraNor
                         }
                         if ((CMD_Return[1] == 0x45) && (CMD_Return[2] == 0x52) && (CMD_Return[3] == 0x52) && (CMD_Return[4] == 0x00) && (CMD_Return[5] == 0xA4))
                         {
-                            Rec_Err();
+                            BeginInvoke((MethodInvoker)Rec_Err);
 
                         }
                         else
@@ -468,7 +468,11 @@ namespace SyraNor
                 serialPort1.Close();
 
 
-            Application.Exit();
+            // Application.Exit raises this FormClosing again under Mono, so only the user's close
+            // calls it, and only once this dialog's loop has ended: under Mono, an exit from inside
+            // the dialog's loop leaves the main window's loop running.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Idle += (s, a) => { if (!Modal) Application.Exit(); };
         }
         private void receive_data()
         {

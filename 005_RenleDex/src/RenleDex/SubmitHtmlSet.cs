@@ -48,7 +48,7 @@ namespace RenleDex
             okButton.Dock = DockStyle.Right;
             okButton.Width = 120;
             okButton.Click += okButton_Click;
-            Button cancelButton = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Dock = DockStyle.Right };
+            Button cancelButton = new Button { Text = rm.GetString("Cancel"), DialogResult = DialogResult.Cancel, Dock = DockStyle.Right };
             bottom.Controls.Add(infoLabel);
             bottom.Controls.Add(okButton);
             bottom.Controls.Add(cancelButton);
@@ -97,7 +97,8 @@ namespace RenleDex
             int s = sourceBox.SelectionStart, end = s + sourceBox.SelectionLength;
             if (isTag ? !gettag(src, s) : s == end)
             {
-                MessageBox.Show(rm.GetString("msg1"));
+                // The two tables name the no-tag message differently: notag (en6), notat (cn6).
+                MessageBox.Show(isTag ? rm.GetString("notag") ?? rm.GetString("notat") : rm.GetString("msg1"));
                 return;
             }
             if (!isTag)
