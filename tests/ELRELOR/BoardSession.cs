@@ -170,6 +170,9 @@ namespace Tests.ELRELOR
         /// <summary>The tip (FrmTips) texts on the form now.</summary>
         public string[] Tips => Main.Controls.OfType<Label>().Where(l => l.Name == "FrmTips").Select(l => l.Text).ToArray();
 
+        /// <summary>Waits for the tip that the board's reply brings; fails with the tips and the board log.</summary>
+        public void WaitForTip(string tip) => Assert.True(Wait(() => Tips.Contains(tip)), string.Join("|", Tips) + "\n" + BoardLog);
+
         public static int FreePort()
         {
             TcpListener l = new TcpListener(IPAddress.Loopback, 0);

@@ -23,7 +23,7 @@ namespace Tests.ELRELOR
 
                 s.Click("ucbtnUsrSysParamSet");
 
-                Assert.True(BoardSession.Wait(() => s.Tips.Contains("Mainboard param set success!")), string.Join("|", s.Tips) + "\n" + s.BoardLog);
+                s.WaitForTip("Mainboard param set success!");
                 Assert.True(BoardSession.Wait(() => s.Get<TextBox>("tbReportTimer").Text == "30"));
                 Assert.Equal("2.50", s.Get<TextBox>("tbTempVavle").Text);
                 Assert.Equal("0.75", s.Get<TextBox>("tbAnalogVavle").Text);
@@ -59,7 +59,7 @@ namespace Tests.ELRELOR
 
                 s.Click("ucbtnUsrSetRTC");
 
-                Assert.True(BoardSession.Wait(() => s.Tips.Contains("RTC sync param set success!")), string.Join("|", s.Tips) + "\n" + s.BoardLog);
+                s.WaitForTip("RTC sync param set success!");
                 DateTimePicker read = s.Get<DateTimePicker>("dtpRtcParam");
                 Assert.True(BoardSession.Wait(() => read.Value >= set && read.Value < set.AddSeconds(5)), read.Value.ToString("s"));
             }

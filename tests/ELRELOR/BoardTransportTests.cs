@@ -54,14 +54,14 @@ namespace Tests.ELRELOR
                 s.Click("ucbtnSendUsrDef");
 
                 // The read-back that follows the write shows the slot written.
-                Assert.True(BoardSession.Wait(() => s.Tips.Contains("PC download user define protocol success!")), string.Join("|", s.Tips) + "\n" + s.BoardLog);
+                s.WaitForTip("PC download user define protocol success!");
                 Assert.True(BoardSession.Wait(() => read.Text == "Amount 1,Current Number03 Defined Cmd:\r\nAT+PING"), read.Text);
 
                 s.Answer = "Yes";
                 s.Click("ucbtnDeleteCur");
 
                 Assert.Equal(new[] { "Would you want to delete select UsrDefine configuration?" }, s.Dialogs);
-                Assert.True(BoardSession.Wait(() => s.Tips.Contains("Clear UsrDefine Configuration Success!")), string.Join("|", s.Tips) + "\n" + s.BoardLog);
+                s.WaitForTip("Clear UsrDefine Configuration Success!");
                 Assert.True(BoardSession.Wait(() => read.Text == "Read Channel Success, but it is empty!"), read.Text);
             }
         }
