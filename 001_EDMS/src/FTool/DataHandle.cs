@@ -176,12 +176,12 @@ namespace EDMS.FTool
             {
                 if (sign)
                 {
-                    Int64 value = BitConverter.ToInt64(arrBy.Reverse().ToArray(), 0);
+                    Int64 value = BitConverter.ToInt64(arrBy, 0);
                     result = Math.Round(value * Math.Pow(10, rate), Math.Abs(rate));
                 }
                 else
                 {
-                    UInt64 value = BitConverter.ToUInt64(arrBy.Reverse().ToArray(), 0);
+                    UInt64 value = BitConverter.ToUInt64(arrBy, 0);
                     result = Math.Round(value * Math.Pow(10, rate), Math.Abs(rate));
                 }
             }
