@@ -354,34 +354,43 @@ namespace EDMS.Forms
 
         private void btnShow_Click(object sender, EventArgs e)
         {
-            // RunWorkerAsync throws if a previous query is still running. The catch in DoWork does
-            // not cover that case.
-            bgWorkerQuery.RunWorkerAsync();
+            // A click while a previous query is still running is ignored.
+            if (!bgWorkerQuery.IsBusy)
+                bgWorkerQuery.RunWorkerAsync();
         }
         /// <summary>
-        /// Runs on the BackgroundWorker thread, yet it reads the combo boxes and pickers and shows
-        /// tips and dialogs directly. The two charts are then drawn by separate tasks that are not
+        /// Runs on the BackgroundWorker thread, so it reads the combo boxes and pickers and shows
+        /// tips and dialogs through Invoke. The two charts are then drawn by separate tasks that are not
         /// awaited, so an error in either one is caught inside that chart method, not here.
         /// </summary>
         private void bgWorkerQuery_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             try
             {
-                string strSN = uiCbbSN.Text.Trim();
+                string strSN = "";
+                DateTime dtStart = DateTime.Now;
+                DateTime dtEnd = DateTime.Now;
+                string strChartNameOne = "";
+                string strChartNameTwo = "";
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    strSN = uiCbbSN.Text.Trim();
 
-                // 获取数据
-                DateTime dtStart = uiDatetimeStart.Value;
-                DateTime dtEnd = uiDatetimeEnd.Value;
+                    // 获取数据
+                    dtStart = uiDatetimeStart.Value;
+                    dtEnd = uiDatetimeEnd.Value;
 
-                // 获取下拉框选择项
-                string strChartNameOne = uiCbbChart1.SelectedText;
-                string strChartNameTwo = uiCbbChart2.SelectedText;
+                    // 获取下拉框选择项
+                    strChartNameOne = uiCbbChart1.SelectedText;
+                    strChartNameTwo = uiCbbChart2.SelectedText;
+                }));
 
                 string strRemsg = "";//提示信息
                 DataSet ds = this.QueryHisData(strSN, dtStart, dtEnd, out strRemsg);
                 if (strRemsg != "")
                 {
-                    UIMessageTip.ShowWarning(strRemsg, 2000, true, DataHandle.CenterScreenPoint, false);
+                    this.Invoke(new MethodInvoker(() =>
+                        UIMessageTip.ShowWarning(strRemsg, 2000, true, DataHandle.CenterScreenPoint, false)));
                     return;
                 }
 
@@ -399,7 +408,8 @@ namespace EDMS.Forms
             }
             catch (Exception ex)
             {
-                UIMessageDialog.ShowErrorDialog(this, ex.Message, UIStyle.Red);
+                this.Invoke(new MethodInvoker(() =>
+                    UIMessageDialog.ShowErrorDialog(this, ex.Message, UIStyle.Red)));
             }
         }
 
