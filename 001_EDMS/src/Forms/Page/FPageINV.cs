@@ -302,10 +302,11 @@ namespace EDMS.Forms.Page
             {
                 // The writes run off the UI thread. That is why AddMsgToTxt marshals back to the
                 // UI.
+                var pendingValues = DicEEPROMSettingValues.ToList();
                 Task.Run(() =>
                 {
                     //构建写入命令
-                    foreach (var item in DicEEPROMSettingValues)
+                    foreach (var item in pendingValues)
                     {
                         string strMessageShow = "";
                         ushort addr = item.Key;
@@ -328,7 +329,17 @@ namespace EDMS.Forms.Page
                     }
 
                     //清除修改字典
-                    DicEEPROMSettingValues.Clear();
+                    this.Invoke(new Action(() =>
+                    {
+                        foreach (var item in pendingValues)
+                        {
+                            ushort[] current;
+                            if (DicEEPROMSettingValues.TryGetValue(item.Key, out current) && current == item.Value)
+                            {
+                                DicEEPROMSettingValues.Remove(item.Key);
+                            }
+                        }
+                    }));
                     // After all the writes, a fresh read of the stored settings is requested.
                     InvokeEventReadEEPROMDataTrigger();
                 });
