@@ -669,9 +669,10 @@ namespace EDMS.Forms.Page
             if (DicEEPROMSettingValues != null && DicEEPROMSettingValues.Count > 0)
             {
                 // Writes run off the UI thread so the pauses between them do not block the page.
+                var listToSend = DicEEPROMSettingValues.ToList();
                 Task.Run(() =>
                 {
-                    foreach (var item in DicEEPROMSettingValues)
+                    foreach (var item in listToSend)
                     {
                         string strMsg = "";
                         ushort addr = item.Key;
@@ -692,10 +693,19 @@ namespace EDMS.Forms.Page
                         // There is a 200 ms gap between successive parameter writes.
                         System.Threading.Thread.Sleep(200);
                     }
-                    // The queue is cleared after every address has been tried, whether or not it
-                    // succeeded. The stored data is then re-read so the grids show the device's
-                    // values.
-                    DicEEPROMSettingValues.Clear();
+                    // The sent entries are removed after every address has been tried, whether or not
+                    // it succeeded; entries edited meanwhile stay queued. The stored data is then
+                    // re-read so the grids show the device's values.
+                    this.Invoke(new Action(() =>
+                    {
+                        foreach (var item in listToSend)
+                        {
+                            if (DicEEPROMSettingValues.ContainsKey(item.Key) && DicEEPROMSettingValues[item.Key] == item.Value)
+                            {
+                                DicEEPROMSettingValues.Remove(item.Key);
+                            }
+                        }
+                    }));
                     InvokeEventReadEEPROMDataTrigger();
                 });
             }
