@@ -68,13 +68,13 @@ namespace ELRELOR
 
         /// <summary>
         /// The caller must set rcv_analogy before the form loads, since the boxes are filled from
-        /// it. Factor is shown with two decimals, e.g. 1.5 as "1.50".
+        /// it. Factor is shown at full precision, e.g. 1.5 as "1.5".
         /// </summary>
         private void frmAnalogySetup_Load(object sender, EventArgs e)
         {
             uctbMinValue.Text = rcv_analogy.MinValue.ToString();
             uctbMaxValue.Text = rcv_analogy.MaxValue.ToString();
-            uctbFactor.Text = rcv_analogy.Factor.ToString("F2");
+            uctbFactor.Text = rcv_analogy.Factor.ToString("R");
             uctbUnit.Text = rcv_analogy.UnitStr;
             uctbDegree.Text = rcv_analogy.MeterDegrees.ToString();
 
