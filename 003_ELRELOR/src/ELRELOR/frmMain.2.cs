@@ -191,7 +191,7 @@ namespace ELRELOR
 
         /// <summary>
         /// Appends each TCP chunk to _packetData, resyncs on the header mark and version bytes,
-        /// then hands at most one complete packet to OnProcessFullPacket per call. The buffer is
+        /// then hands every complete packet to OnProcessFullPacket in order. The buffer is
         /// shared with OnConnect and OnClose, which clear it.
         /// </summary>
         private HandleResult OnReceive(IClient sender, byte[] data)
@@ -234,12 +234,10 @@ namespace ELRELOR
                 {
                     return HandleResult.Error;
                 }
-                // A packet that has not fully arrived is discarded, not kept for the next chunk,
-                // so a payload split across two receives is lost.
+                // A packet that has not fully arrived stays buffered for the next chunk.
                 if (_packetData.Count < expectedPacketLen)
                 {
-                    _packetData.Clear();
-                    return HandleResult.Ignore;
+                    return HandleResult.Ok;
                 }
                 // Exactly one packet is buffered: dispatch it and empty the buffer.
                 if (_packetData.Count == expectedPacketLen) //只传一个完整的包
@@ -249,7 +247,7 @@ namespace ELRELOR
                     _packetData.Clear();
                     return ret;
                 }
-                else //传多个包，只分发第一个包
+                else //传多个包，分发第一个包后继续处理余下的包
                 {
                     Packet rcvPacket = ParsePacket(_packetData.ToArray());
                     HandleResult ret = OnProcessFullPacket(rcvPacket);
@@ -257,8 +255,8 @@ namespace ELRELOR
                     {
                         return ret;
                     }
-                    _packetData.Clear();
-                    return HandleResult.Ok;
+                    _packetData.RemoveRange(0, expectedPacketLen);
+                    continue;
                 }
             }
         }
@@ -616,9 +614,16 @@ namespace ELRELOR
             IniHelper.INIWriteValue(iniFilePath, "SystemCfg", "ServerPort", tbServerPort.Text.Trim());
 
             _client.Address = tbServerIP.Text.Trim();
-            // ushort.Parse throws on empty or out-of-range port text. That happens before the try
-            // block, so the exception is not caught here.
-            _client.Port = ushort.Parse(tbServerPort.Text.Trim());
+            // Invalid port text blocks a new connection but does not block a disconnect.
+            if (ushort.TryParse(tbServerPort.Text.Trim(), out ushort port))
+            {
+                _client.Port = port;
+            }
+            else if (!flag_conn_status)
+            {
+                MessageBox.Show("Port invalid!");
+                return;
+            }
             try
             {
                 if (flag_conn_status == false)
