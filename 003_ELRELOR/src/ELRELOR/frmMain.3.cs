@@ -351,7 +351,7 @@ namespace ELRELOR
             if (chkHexDisUsr.Checked)
             {
                 // In hex mode only hex digits, commas and spaces are accepted as typed characters.
-                e.Handled = ("0123456789ABCDEF, ".IndexOf(Char.ToUpper(e.KeyChar)) < 0);
+                e.Handled = !Char.IsControl(e.KeyChar) && ("0123456789ABCDEF, ".IndexOf(Char.ToUpper(e.KeyChar)) < 0);
             }
         }
 
@@ -359,7 +359,7 @@ namespace ELRELOR
         {
             if (chkHexUsrDefUsr.Checked)
             {
-                e.Handled = ("0123456789ABCDEF, ".IndexOf(Char.ToUpper(e.KeyChar)) < 0);
+                e.Handled = !Char.IsControl(e.KeyChar) && ("0123456789ABCDEF, ".IndexOf(Char.ToUpper(e.KeyChar)) < 0);
             }
         }
 
