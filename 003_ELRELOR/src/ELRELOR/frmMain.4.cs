@@ -27,9 +27,8 @@ namespace ELRELOR
                             {
                                 // Only the TextBox tagged 100 + group tag holds the address. The
                                 // group's other text boxes are reset to "0.0" before the new read.
-                                // Convert.ToByte throws on text that is not a number from 0 to
-                                // 255.
-                                if (Convert.ToInt32(((TextBox)box).Tag) == 100 + tag) addr = Convert.ToByte((((TextBox)box).Text.Trim()));
+                                // Text that is not a number from 0 to 255 reads as address 0.
+                                if (Convert.ToInt32(((TextBox)box).Tag) == 100 + tag) byte.TryParse(((TextBox)box).Text.Trim(), out addr);
                                 else ((TextBox)box).Text = "0.0";
                             }
                         }
@@ -147,7 +146,7 @@ namespace ELRELOR
                 {
                     if (select_grp_dis_tag + 100 == Convert.ToInt32(((TextBox)item).Tag))
                     {
-                        addr = Convert.ToByte((((TextBox)item).Text.Trim()));
+                        byte.TryParse(((TextBox)item).Text.Trim(), out addr);
                     }
 
                 }
