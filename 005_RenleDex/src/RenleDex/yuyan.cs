@@ -22,7 +22,12 @@ namespace RenleDex
             if (type == typeof(ComboBox))
             {
                 ComboBox cmb = ctl as ComboBox;
-                res.ApplyResources(cmb.Items,cmb.Name);
+                res.ApplyResources(cmb, cmb.Name);
+                for (int i = 0; i < cmb.Items.Count; i++)
+                {
+                    string text = res.GetString(i == 0 ? cmb.Name + ".Items" : cmb.Name + ".Items" + i);
+                    if (text != null) cmb.Items[i] = text;
+                }
 
             }
             else if (type == typeof(TabControl))
