@@ -364,10 +364,12 @@ namespace EDMS.Forms.Page
             if (this.DicEEPROMSettingValues != null && this.DicEEPROMSettingValues.Count()>0) 
             {
                 // Entries are written one at a time on a worker thread, with a 200 ms pause
-                // between them. The list is then cleared and re-read.
+                // between them. The sent entries are then removed, unless edited meanwhile, and the
+                // settings re-read.
+                var listToSend = this.DicEEPROMSettingValues.ToList();
                 Task.Run(new Action(() =>
                 {
-                    foreach (var item in this.DicEEPROMSettingValues)
+                    foreach (var item in listToSend)
                     {
                         string msg = "";
                         ushort uShortAddr = (ushort)item.Key;
@@ -390,7 +392,16 @@ namespace EDMS.Forms.Page
 
                         Thread.Sleep(200);
                     }
-                    this.DicEEPROMSettingValues.Clear();
+                    this.Invoke(new Action(() =>
+                    {
+                        foreach (var item in listToSend)
+                        {
+                            if (this.DicEEPROMSettingValues.ContainsKey(item.Key) && this.DicEEPROMSettingValues[item.Key] == item.Value)
+                            {
+                                this.DicEEPROMSettingValues.Remove(item.Key);
+                            }
+                        }
+                    }));
                     this.InvokeEventReadEEPROMDataTrigger();
                 }));
             }
