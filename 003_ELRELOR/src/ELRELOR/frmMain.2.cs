@@ -747,7 +747,7 @@ namespace ELRELOR
             if(chkHexDis.Checked)
             {
                 //只接受16进制字符、逗号或空格
-                e.Handled = "0123456789ABCDEF, ".IndexOf(char.ToUpper(e.KeyChar)) < 0;
+                e.Handled = !char.IsControl(e.KeyChar) && "0123456789ABCDEF, ".IndexOf(char.ToUpper(e.KeyChar)) < 0;
             }
         }
 

@@ -453,7 +453,7 @@ namespace ELRELOR
         private void tbUsrDefDis_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (chkHexUsrDef.Checked)
-                e.Handled = "0123456789ABCDEF, ".IndexOf(char.ToUpper(e.KeyChar)) < 0;
+                e.Handled = !char.IsControl(e.KeyChar) && "0123456789ABCDEF, ".IndexOf(char.ToUpper(e.KeyChar)) < 0;
         }
 
         private void btnClrTrans_Click(object sender, EventArgs e)
