@@ -637,8 +637,8 @@ namespace ELRELOR
                         // example, reads its ID from the TextBox tagged 103.
                         if (select_grp_dis_tag + 100 == Convert.ToInt32(((TextBox)c).Tag))
                         {
-                            // An ID that is not a number from 0 to 255 throws here.
-                            slaveId = Convert.ToByte(((TextBox)c).Text.Trim());
+                            // An ID that is not a number from 0 to 255 reads as 0.
+                            Byte.TryParse(((TextBox)c).Text.Trim(), out slaveId);
                         }
                     }
 
