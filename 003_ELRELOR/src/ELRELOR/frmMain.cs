@@ -113,12 +113,13 @@ namespace ELRELOR
             }
 
             // The client is set up from the text boxes rather than the INI directly, so the boxes
-            // must be filled first; ushort.Parse throws if the stored port is empty, non-numeric
-            // or above 65535.
+            // must be filled first; a stored port that is empty, non-numeric or above 65535 is
+            // left for Connect to refuse.
             _client.SocketBufferSize = 4096;
             _client.Async = true;
             _client.Address = tbServerIP.Text.Trim();
-            _client.Port = ushort.Parse(tbServerPort.Text.Trim());
+            if (ushort.TryParse(tbServerPort.Text.Trim(), out ushort port))
+                _client.Port = port;
             // Handlers are attached once here; running this load twice would attach them again and
             // fire each event twice.
             _client.OnPrepareConnect += OnPrepareConnect;
