@@ -1,6 +1,11 @@
-using System.Drawing;
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using HZH_Controls.Controls;
+using Models;
 using Xunit;
 
 namespace Tests.ELRELOR
@@ -27,20 +32,64 @@ namespace Tests.ELRELOR
             }
         }
 
-        [Fact]
-        public void InvalidIp_IsRefusedBeforeConnecting()
+        [Theory]
+        [InlineData("127.0.0.300", null, "IP Address invalid!")]
+        [InlineData("127.0.0.1", "", "Port invalid!")]
+        public void InvalidAddress_IsRefusedBeforeConnecting(string ip, string port, string dialog)
         {
             using (BoardSession s = new BoardSession(connect: false))
             {
-                s.Get<TextBox>("tbServerIP").Text = "127.0.0.300";
+                s.Get<TextBox>("tbServerIP").Text = ip;
+                if (port != null)
+                    s.Get<TextBox>("tbServerPort").Text = port;
 
                 s.Click("btnConnectSwitch");
 
-                Assert.Equal(new[] { "IP Address invalid!" }, s.Dialogs);
+                Assert.Equal(new[] { dialog }, s.Dialogs);
                 Assert.False(s.Get<bool>("flag_conn_status"));
                 Assert.DoesNotContain("connected", s.BoardLog);
                 Assert.NotEqual("127.0.0.300", s.Ini("SystemCfg", "ServerIP"));
             }
+        }
+
+        [Fact]
+        public void RepliesThatTcpJoinsOrSplits_AreAllRead()
+        {
+            TcpListener board = new TcpListener(IPAddress.Loopback, 0);
+            board.Start();
+            Task<Socket> accepted = board.AcceptSocketAsync();
+            try
+            {
+                using (BoardSession s = new BoardSession(connect: false, startBoard: false))
+                {
+                    s.Get<TextBox>("tbServerPort").Text = ((IPEndPoint)board.LocalEndpoint).Port.ToString();
+                    s.Click("btnConnectSwitch");
+                    byte[] first = MainboardReply(1), second = MainboardReply(2);
+
+                    accepted.Result.Send(first.Concat(second.Take(10)).ToArray());
+                    Assert.True(BoardSession.Wait(() => s.Get<Label>("lblStm32Version").Text == "Board Version:1.0.0"));
+                    accepted.Result.Send(second.Skip(10).ToArray());
+                    Assert.True(BoardSession.Wait(() => s.Get<Label>("lblStm32Version").Text == "Board Version:2.0.0"));
+                }
+            }
+            finally
+            {
+                board.Stop();
+                if (accepted.IsCompleted)
+                    accepted.Result.Close();
+            }
+        }
+
+        /// <summary>A 44-byte header and the 16-byte mainboard block, its version major.0.0.</summary>
+        private static byte[] MainboardReply(byte major)
+        {
+            byte[] frame = new byte[44 + 16];
+            frame[0] = 0x5E;
+            frame[1] = 0x01;
+            BitConverter.GetBytes((ushort)PacketType.SERVERSET_SMART_BOARD_ID_QUERY_SMART_BOARD_MAINBOARD_PARAM).CopyTo(frame, 2);
+            frame[4] = 16;
+            frame[44 + 15] = major;
+            return frame;
         }
 
         [Fact]

@@ -128,5 +128,27 @@ namespace Tests.ELRELOR
                 Assert.StartsWith("MinValue:0;MaxValue:500;", s.Ini("AnalogyProperity", "Channel04"));
             }
         }
+
+        [Fact]
+        public void AnalogScaleDialog_OkWithoutEditing_KeepsASmallFactor()
+        {
+            using (BoardSession s = new BoardSession(connect: false, startBoard: false))
+            {
+                UCMeter meter4 = s.Get<Panel>("pnAnalogyMeter").Controls.OfType<UCMeter>().Single(m => Convert.ToInt32(m.Tag) == 4);
+                foreach (string factor in new[] { "0.001", null })
+                {
+                    BoardSession.OnForm<frmAnalogySetup>(f =>
+                    {
+                        if (factor != null)
+                            BoardSession.Find<TextBox>(f, "uctbFactor").Text = factor;
+                        BoardSession.Click(BoardSession.Find<UCBtnExt>(f, "ucbtnOK"));
+                    });
+                    typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(meter4, new object[] { EventArgs.Empty });
+                }
+
+                Assert.Contains(";Factor:0.001;", s.Ini("AnalogyProperity", "Channel04"));
+            }
+        }
     }
 }

@@ -41,6 +41,28 @@ namespace Tests.ELRELOR
             }
         }
 
+        [Theory]
+        [InlineData("chkHexDisUsr", "tbTransContentUsr")]
+        [InlineData("chkHexUsrDefUsr", "tbUsrDefDisUsr")]
+        [InlineData("chkHexDis", "tbTransContent")]
+        [InlineData("chkHexUsrDef", "tbUsrDefDis")]
+        public void HexBoxes_TakeHexDigitsAndBackspace(string hex, string box)
+        {
+            using (BoardSession s = new BoardSession(connect: false, startBoard: false))
+            {
+                s.Get<CheckBox>(hex).Checked = true;
+                Func<char, bool> refused = c =>
+                {
+                    KeyPressEventArgs e = new KeyPressEventArgs(c);
+                    typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(s.Get<TextBox>(box), new object[] { e });
+                    return e.Handled;
+                };
+
+                Assert.Equal(new[] { false, false, true }, new[] { 'a', '\b', 'g' }.Select(refused));
+            }
+        }
+
         [Fact]
         public void UserDefinedSlot_IsWrittenReadAndDeleted()
         {
@@ -111,6 +133,25 @@ namespace Tests.ELRELOR
                 Assert.InRange(reading("1"), 1234.5f, 1234.6f); // kWh, counting up at 4 kW
                 Assert.Equal(new[] { 400f, 12.5f, 4f, 3f }, new[] { "2", "3", "4", "5" }.Select(reading));
                 Assert.Equal("017", s.Ini("EmeterRecord", "Emeter01"));
+            }
+        }
+
+        [Fact]
+        public void EnergyMeter_WithNoAddress_AsksAddressZeroAndKeepsTheStoredOne()
+        {
+            using (BoardSession s = new BoardSession())
+            {
+                s.Click("ucBtnEMeter");
+                GroupBox card = s.Get<Panel>("pnUsrEmeter").Controls.OfType<GroupBox>().Single(g => (string)g.Tag == "1");
+                TextBox[] boxes = card.Controls.OfType<TextBoxEx>().ToArray();
+                boxes.Single(b => (string)b.Tag == "101").Text = "";
+
+                BoardSession.Click(card.Controls.OfType<UCBtnExt>().Single());
+
+                // The six requests go to address 0, which no meter answers.
+                Assert.True(BoardSession.Wait(() => s.BoardLog.Split('\n').Count(l => l.Contains("not answered: type 0xC003, payload 00 03")) == 6), s.BoardLog);
+                Assert.Equal("001", s.Ini("EmeterRecord", "Emeter01"));
+                Assert.All(new[] { "1", "2", "3", "4", "5", "6" }, tag => Assert.Equal("0.0", boxes.Single(b => (string)b.Tag == tag).Text));
             }
         }
     }
