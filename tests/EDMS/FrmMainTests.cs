@@ -196,7 +196,8 @@ namespace Tests.EDMS
             var page = rig.Page<FPageINV>();
             WithHisData(page, his =>
             {
-                rig.Ui(() => FrmMainRig.Click(rig.Find<Button>(his, "btnShow")));
+                // A second click while the first query runs is let go.
+                rig.Ui(() => { FrmMainRig.Click(rig.Find<Button>(his, "btnShow")); FrmMainRig.Click(rig.Find<Button>(his, "btnShow")); });
                 var chart = rig.Ui(() => rig.Find<UILineChart>(his, "uiLineChartFirst"));
                 rig.UntilLogged(() => rig.Ui(() => chart.Option.Series.Count == 1 && chart.Option.Series[0].YData.Count > 0));
                 Assert.Equal(page.InformationData.SN, rig.Ui(() => chart.Option.Series[0].Name));
