@@ -84,8 +84,8 @@ namespace Tests.ELRELOR
         private static byte[] MainboardReply(byte major)
         {
             byte[] frame = new byte[44 + 16];
-            frame[0] = 0x5E;
-            frame[1] = 0x01;
+            frame[0] = StaticDef.DorsatecPacketHeader.MarkBit;
+            frame[1] = StaticDef.DorsatecPacketHeader.VersionBit;
             BitConverter.GetBytes((ushort)PacketType.SERVERSET_SMART_BOARD_ID_QUERY_SMART_BOARD_MAINBOARD_PARAM).CopyTo(frame, 2);
             frame[4] = 16;
             frame[44 + 15] = major;
