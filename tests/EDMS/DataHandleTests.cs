@@ -43,7 +43,7 @@ namespace Tests.EDMS
                 Assert.Equal("Fault mode", DataHandle.GetValFromDicByKey(DataHandle.GetWorkingModeINV(), (double)INVWORKMODE.LTXB));
                 Assert.Equal("Fault mode", DataHandle.GetValFromDicByKey(DataHandle.GetWorkingModeIVEM(), (double)INVWORKMODE.IVEMLT));
                 Assert.Equal("", DataHandle.GetValFromDicByKey(DataHandle.GetWorkingModeBMS(), 99.0));
-                // The tables of DataHandle.3.cs are filled during type initialisation.
+                // The tables of DataHandle.ModelConfig.cs are filled during type initialisation.
                 Assert.Equal(27, DataHandle.DicEEPROMSettingDatasINV.Count);
                 Assert.Equal("IVGM5048", DataHandle.DicSubTypeIVGM[1032]);
             }
