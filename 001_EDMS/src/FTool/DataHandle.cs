@@ -448,7 +448,6 @@ namespace EDMS.FTool
         /// </summary>
         public static ushort GetUshortByStrTime(string strTime)
         {
-            ushort arrByte = 0;
             byte boHigh = byte.Parse(strTime.Substring(0, 2));
             byte boLow = byte.Parse(strTime.Substring(2, 2));
             return BitConverter.ToUInt16(new byte[] { boLow, boHigh }, 0);

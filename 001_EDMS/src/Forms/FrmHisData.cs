@@ -82,7 +82,6 @@ namespace EDMS.Forms
             foreach (PropertyInfo property in properties)
             {
                 string name = property.Name;
-                string typeName = property.PropertyType.Name;
 
                 //读取特性
                 //Read feature
@@ -94,7 +93,6 @@ namespace EDMS.Forms
                 //获取Params的值
                 //Get value of ParamsAttribute
                 ParamsAttribute param = customAttributes[0] as ParamsAttribute;
-                string nameEn = param.Name_en;
                 string nameCn = param.Name_cn;
                 // A blank unit adds no suffix. Otherwise the unit is wrapped in parentheses, for
                 // example "Voltage(V)", which ShowChartOne and ShowChartTwo later strip at the
@@ -158,7 +156,6 @@ namespace EDMS.Forms
             foreach (PropertyInfo property in properties)
             {
                 string name = property.Name;
-                string typeName = property.PropertyType.Name;
 
                 //读取特性
                 //Read feature
@@ -170,7 +167,6 @@ namespace EDMS.Forms
                 //获取Params的值
                 //Get value of ParamsAttribute
                 ParamsAttribute param = customAttributes[0] as ParamsAttribute;
-                string nameEn = param.Name_en;
                 string nameCn = param.Name_cn;
 
                 if (strChartName == nameCn || strChartName == name)
@@ -218,7 +214,6 @@ namespace EDMS.Forms
             {
                 PropertyInfo property = properties[i];
                 string name = property.Name;
-                string typeName = property.PropertyType.Name;
 
                 //读取特性 
                 //Read feature
@@ -230,7 +225,6 @@ namespace EDMS.Forms
                 //获取Params的值
                 //Get value of ParamsAttribute
                 ParamsAttribute param = customAttributes[0] as ParamsAttribute;
-                string nameEn = param.Name_en;
                 string nameCn = param.Name_cn;
 
                 if (strChartName == nameCn || strChartName == name)
@@ -317,12 +311,6 @@ namespace EDMS.Forms
                 // 获取数据
                 DateTime dtStart = uiDatetimeStart.Value;
                 DateTime dtEnd = uiDatetimeEnd.Value;
-
-                int intSelectedIndexOne = uiCbbChart1.SelectedIndex;
-                int intSelectedIndexTwo = uiCbbChart2.SelectedIndex;
-
-                string strChartNameOne = uiCbbChart1.SelectedText;
-                string strChartNameTwo = uiCbbChart2.SelectedText;
 
                 string strRemsg = "";//提示信息
                 DataSet ds = this.QueryHisData(strSn, dtStart, dtEnd, out strRemsg);

@@ -82,7 +82,6 @@ namespace EDMS.Forms.Page
         {
             // Nothing is shown until the parameter list has been loaded.
             if (ListEEPBasic == null) return;
-            int iXOffset = 0;
             try
             {
                 string strDeviceMode = DataHandle.GetValFromDicByKey(DataHandle.GetWorkingModeBMS(), RealTimeDataBMS.BmsMode);
@@ -321,8 +320,6 @@ namespace EDMS.Forms.Page
                 // guarantee. The table's remaining columns must match that order.
                 foreach (var item in type.GetProperties())
                 {
-                    string strName = item.Name;
-                    string strType = item.PropertyType.Name;
                     // A null property value throws here. The method then returns "" and nothing is
                     // written.
                     string strValue = item.GetValue(RealTimeDataBMS).ToString();
@@ -475,7 +472,6 @@ namespace EDMS.Forms.Page
         private void panelLeft_SizeChanged(object sender, EventArgs e)
         {
             int iWidth = this.panelLeft.Width;
-            int iScWidth = this.chartData.Size.Width;
             // 420 is the combined width of the two meters. The rest is split in thirds, and each
             // meter panel gets one third plus 210. For example, a width of 720 gives 310 each.
             if (iWidth > 420)

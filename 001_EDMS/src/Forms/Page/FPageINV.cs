@@ -185,8 +185,6 @@ namespace EDMS.Forms.Page
                 // the table's columns after the seven fixed leading values.
                 foreach (var property in dataType.GetProperties())
                 {
-                    var propName = property.Name;
-                    var propType = property.PropertyType.Name;
                     // A null property value throws here. The catch then logs it and returns "", so
                     // no row is stored for that tick.
                     string propValue = property.GetValue(RealTimeDataINV).ToString();

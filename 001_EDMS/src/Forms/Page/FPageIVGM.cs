@@ -281,8 +281,6 @@ namespace EDMS.Forms.Page
                 string strInsert = "Insert into " + tableName + " values (null,'" + strDateTime + "','" + EscapeSqlValue(InformationData.SN) + "','" + EscapeSqlValue(strDeviceType) + "','" + EscapeSqlValue(CurrentSubType) + "',0,'" + enumDataType + "',";
                 foreach (var item in t.GetProperties())
                 {
-                    string strname = item.Name;
-                    string strtype = item.PropertyType.Name;
                     // If a property returns null, this throws. The catch below then returns "",
                     // and InvokeEventAddSQL drops the empty statement.
                     string strvalue = (item.GetValue(RealTimeDataIVGM).ToString());
