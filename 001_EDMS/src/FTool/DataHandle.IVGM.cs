@@ -383,14 +383,6 @@ namespace EDMS.FTool
         public static string GetBmsStatusForIVGM(ushort data, ushort BMSType)
         {
             string strMsg = "";
-            if (BMSType == 0x0070)
-            {
-
-            }
-            else
-            {
-
-            }
 
             // Only set bits add text, so a value of 0 returns an empty string.
             if ((data & 0x0008) != 0) strMsg += "强制充满,";

@@ -87,7 +87,7 @@ namespace EDMS.Forms.Page
                 string strDeviceMode = DataHandle.GetValFromDicByKey(DataHandle.GetWorkingModeBMS(), RealTimeDataBMS.BmsMode);
                 //电池电压
                 List<double> listCellVolt = new List<double>();
-                List<int> listXCellVolt = new List<int>(); ;
+                List<int> listXCellVolt = new List<int>();
                 double[] arrCellVolt = {
                             RealTimeDataBMS.CellVolt01,RealTimeDataBMS.CellVolt02,RealTimeDataBMS.CellVolt03,RealTimeDataBMS.CellVolt04,
                             RealTimeDataBMS.CellVolt05,RealTimeDataBMS.CellVolt06,RealTimeDataBMS.CellVolt07,RealTimeDataBMS.CellVolt08,
@@ -288,7 +288,7 @@ namespace EDMS.Forms.Page
                 this.chartData.Series["CellVolt"].Points[(int)RealTimeDataBMS.CellVoltMinNo - iXOffset].Color = Color.YellowGreen;
                 this.chartData.Series["CellTemp"].Points[(int)RealTimeDataBMS.CellTempMinNo].Color = Color.YellowGreen;
                 this.chartData.Series["CellTemp"].Points[(int)RealTimeDataBMS.CellTempMaxNo].Color = Color.FromArgb(255, 103, 31);
-                this.chartData.ChartAreas["ChartAreaVolt"].AxisY.Maximum = 4.5; ;
+                this.chartData.ChartAreas["ChartAreaVolt"].AxisY.Maximum = 4.5;
                 this.chartData.ChartAreas["ChartAreaVolt"].AxisY.Minimum = 0;
                 this.chartData.ChartAreas["ChartAreaVolt"].AxisY.Interval = 0.5;
             }   
