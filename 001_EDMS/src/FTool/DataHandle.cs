@@ -67,9 +67,7 @@ namespace EDMS.FTool
         /// </summary>
         public static string GetValFromDicByKey(Dictionary<int, string> dic, int key)
         {
-            string strResult = "";
-            strResult = dic.ContainsKey(key) ? dic[key] : "";
-            return strResult;
+            return dic.ContainsKey(key) ? dic[key] : "";
         }
 
         /// <summary>
@@ -78,9 +76,7 @@ namespace EDMS.FTool
         public static string GetValFromDicByKey(Dictionary<int, string> dic, double key)
         {
             int iKey = (int)key;
-            string strResult = "";
-            strResult = dic.ContainsKey(iKey) ? dic[iKey] : "";
-            return strResult;
+            return dic.ContainsKey(iKey) ? dic[iKey] : "";
         }
 
         /// <summary>
@@ -243,14 +239,12 @@ namespace EDMS.FTool
 
         public static short ConvertUshortToShort(ushort inData)
         {
-            var outData = (short)inData;
-            return outData;
+            return (short)inData;
         }
 
         public static ushort ConvertShortToUshort(short inData)
         {
-            var outData = (ushort)inData;
-            return outData;
+            return (ushort)inData;
         }
 
         public static int[] ConvertArrStrToArrInt(string[] arrStr)
@@ -334,11 +328,9 @@ namespace EDMS.FTool
         /// </summary>
         public static T[] ArrReverseAtIndex<T>(T[] src, int srcFrontPartCount)
         {
-            T[] resultSrc = new T[0];
             T[] srcFrontPart = src.Skip(0).Take(srcFrontPartCount).ToArray();
             T[] srcEndPart = src.Skip(srcFrontPartCount).Take(src.Length - srcFrontPartCount).ToArray();
-            resultSrc = srcEndPart.Concat(srcFrontPart).ToArray();
-            return resultSrc;
+            return srcEndPart.Concat(srcFrontPart).ToArray();
         }
 
         /// <summary>
@@ -349,8 +341,7 @@ namespace EDMS.FTool
             // Convert.ToString with base 2 writes negative numbers as 32-bit two's complement, so
             // -1 counts 32 ones.
             string str = Convert.ToString(x, 2);
-            int count = str.Count(b => b == '1');
-            return count;
+            return str.Count(b => b == '1');
         }
 
         public static List<int> ListBitOne(int x)
@@ -411,8 +402,7 @@ namespace EDMS.FTool
                     result = new ushort[1];
                     // Unchecked cast: a value outside 0..65535 wraps or is unspecified instead of
                     // throwing.
-                    ushort boTemp = (ushort)value;
-                    result[0] = boTemp;
+                    result[0] = (ushort)value;
                 }
                 else if (words == 2)
                 {
@@ -474,8 +464,7 @@ namespace EDMS.FTool
             try
             {
                 var info = CultureInfo.CurrentCulture.NumberFormat;
-                string strSystemDecimal = info.NumberDecimalSeparator;
-                return strSystemDecimal;
+                return info.NumberDecimalSeparator;
             }
             catch (Exception)
             {

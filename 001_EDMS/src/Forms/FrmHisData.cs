@@ -101,8 +101,7 @@ namespace EDMS.Forms
 
                 //判断属性是否需要显示项为true
                 //Judge whether property needs to be displayed is true
-                bool show = param.Show;
-                if (show)
+                if (param.Show)
                 {
                     // In Chinese the display text is Name_cn. Otherwise the property name is used
                     // instead of Name_en, so GetParamName matches on the property name.

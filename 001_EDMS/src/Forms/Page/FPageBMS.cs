@@ -101,8 +101,7 @@ namespace EDMS.Forms.Page
                 {
                     // BMS09 reports unused cells as 0 or below, so only positive voltages are
                     // charted and numbered 1..n in order.
-                    List<double> doubles = arrCellVolt.Where(c => c > 0).ToList();
-                    listCellVolt = doubles;
+                    listCellVolt = arrCellVolt.Where(c => c > 0).ToList();
                     for (int iNo = 1; iNo<listCellVolt.Count()+1; iNo++) {
                         listXCellVolt.Add(iNo);
                     }
