@@ -368,7 +368,7 @@ namespace EDMS.Forms.Page
                     foreach (var item in listToSend)
                     {
                         string msg = "";
-                        ushort uShortAddr = (ushort)item.Key;
+                        ushort uShortAddr = item.Key;
                         ushort[] arrValue = item.Value;
                         // Every address in DicEEPROMSettingValues must exist in ListEEPBasic,
                         // because First throws otherwise.
