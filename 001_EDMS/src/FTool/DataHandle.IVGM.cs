@@ -1,3 +1,4 @@
+using EDMS.FEnum;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
@@ -18,12 +19,12 @@ namespace EDMS.FTool
             // Limits are given per 12 V block and multiplied by the block count, so a sub type
             // ending in "24" on device type 80 gives 24.0 to 30.0.
             int rate = GetRateBySubType(DeviceSubType);
-            if (DeviceType == 16)
+            if (DeviceType == (int)DeviceTypeEnum.工频逆变器)
             {
                 battHighToDischg[0] = 12.0 * rate;
                 battHighToDischg[1] = 14.5 * rate;
             }
-            else if (DeviceType == 80)
+            else if (DeviceType == (int)DeviceTypeEnum.高频逆变器)
             {
                 battHighToDischg[0] = 12.0 * rate;
                 battHighToDischg[1] = 15.0 * rate;

@@ -1,3 +1,4 @@
+using EDMS.FEnum;
 using EDMS.FModels.CommonModels;
 using Sunny.UI;
 using System;
@@ -665,7 +666,7 @@ namespace EDMS.FTool
             {
                 strTemp += UILocalize.CellTempLoFault + ",";
             }
-            if (BMSType == 0X0070)
+            if (BMSType == (int)DeviceTypeEnum.低压电池包BMS)
             {
                 if ((data & 0X0040) != 0)
                 {
@@ -815,12 +816,12 @@ namespace EDMS.FTool
             double[] dTemp = new double[2];
             if (DeviceSubType == "") return dTemp;
             var rate = GetRateBySubType(DeviceSubType);
-            if (DeviceType == 0X10)
+            if (DeviceType == (int)DeviceTypeEnum.工频逆变器)
             {
                 dTemp[0] = 10.5 * rate;
                 dTemp[1] = 13 * rate;
             }
-            else if (DeviceType == 0X50)
+            else if (DeviceType == (int)DeviceTypeEnum.高频逆变器)
             {
                 dTemp[0] = 10.5 * rate;
                 dTemp[1] = 13.5 * rate;
@@ -837,12 +838,12 @@ namespace EDMS.FTool
             double[] dTemp = new double[2];
             if (DeviceSubType == "") return dTemp;
             var rate = GetRateBySubType(DeviceSubType);
-            if (DeviceType == 0X10)
+            if (DeviceType == (int)DeviceTypeEnum.工频逆变器)
             {
                 dTemp[0] = 12 * rate;
                 dTemp[1] = 15 * rate;
             }
-            else if (DeviceType == 0X50)
+            else if (DeviceType == (int)DeviceTypeEnum.高频逆变器)
             {
                 dTemp[0] = 12 * rate;
                 dTemp[1] = 15 * rate;
@@ -858,12 +859,12 @@ namespace EDMS.FTool
             double[] dTemp = new double[2];
             if (DeviceSubType == "") return dTemp;
             var rate = GetRateBySubType(DeviceSubType);
-            if (DeviceType == 0X10)
+            if (DeviceType == (int)DeviceTypeEnum.工频逆变器)
             {
                 dTemp[0] = 12 * rate;
                 dTemp[1] = 15 * rate;
             }
-            else if (DeviceType == 0X50)
+            else if (DeviceType == (int)DeviceTypeEnum.高频逆变器)
             {
                 dTemp[0] = 12 * rate;
                 dTemp[1] = 15 * rate;
@@ -927,12 +928,12 @@ namespace EDMS.FTool
             double[] dTemp = new double[2];
             if (DeviceSubType == "") return dTemp;
             var rate = GetRateBySubType(DeviceSubType);
-            if (DeviceType == 0X10)
+            if (DeviceType == (int)DeviceTypeEnum.工频逆变器)
             {
                 dTemp[0] = 11 * rate;
                 dTemp[1] = 13.5 * rate;
             }
-            else if (DeviceType == 0X50)
+            else if (DeviceType == (int)DeviceTypeEnum.高频逆变器)
             {
                 dTemp[0] = 11 * rate;
                 dTemp[1] = 13.5 * rate;

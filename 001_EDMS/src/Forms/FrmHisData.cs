@@ -129,18 +129,18 @@ namespace EDMS.Forms
             // switch must be kept in step.
             switch (CurrentSelectedDeviceType)
             {
-                case 0x30:
-                case 0x70:
-                case 0x77:
+                case (int)DeviceTypeEnum.电池包BMS:
+                case (int)DeviceTypeEnum.低压电池包BMS:
+                case (int)DeviceTypeEnum.高压电池包BMS:
                     typeRt = typeof(BMSRealTimeData);
                     break;
 
-                case 0x10:
-                case 0x50:
+                case (int)DeviceTypeEnum.工频逆变器:
+                case (int)DeviceTypeEnum.高频逆变器:
                     typeRt = typeof(INVRealTimeData);
                     break;
 
-                case 0x51:
+                case (int)DeviceTypeEnum.高频逆变器IVGM:
                     typeRt = typeof(IVGMRealTimeData);
                     break;
 
@@ -186,18 +186,18 @@ namespace EDMS.Forms
             Type typeRt;
             switch (CurrentSelectedDeviceType)
             {
-                case 0x30:
-                case 0x70:
-                case 0x77:
+                case (int)DeviceTypeEnum.电池包BMS:
+                case (int)DeviceTypeEnum.低压电池包BMS:
+                case (int)DeviceTypeEnum.高压电池包BMS:
                     typeRt = typeof(BMSRealTimeData);
                     break;
 
-                case 0x10:
-                case 0x50:
+                case (int)DeviceTypeEnum.工频逆变器:
+                case (int)DeviceTypeEnum.高频逆变器:
                     typeRt = typeof(INVRealTimeData);
                     break;
 
-                case 0x51:
+                case (int)DeviceTypeEnum.高频逆变器IVGM:
                     typeRt = typeof(IVGMRealTimeData);
                     break;
 
@@ -260,9 +260,9 @@ namespace EDMS.Forms
                     switch (intType)
                     {
                         //BMS
-                        case 0x30:
-                        case 0x70:
-                        case 0x77:
+                        case (int)DeviceTypeEnum.电池包BMS:
+                        case (int)DeviceTypeEnum.低压电池包BMS:
+                        case (int)DeviceTypeEnum.高压电池包BMS:
                             List<string> dtrBMS = this.GetChartNames(typeof(BMSRealTimeData));
                             uiCbbChart1.DataSource = dtrBMS;
                             uiCbbChart2.DataSource = dtrBMS;
@@ -274,8 +274,8 @@ namespace EDMS.Forms
                             uiCbbChart2.SelectedIndex = 2;
                             break;
                         //DCDC
-                        case 0x10:
-                        case 0x50:
+                        case (int)DeviceTypeEnum.工频逆变器:
+                        case (int)DeviceTypeEnum.高频逆变器:
                             List<string> dtrINV = this.GetChartNames(typeof(INVRealTimeData));
                             uiCbbChart1.DataSource = dtrINV;
                             uiCbbChart2.DataSource = dtrINV;
@@ -284,7 +284,7 @@ namespace EDMS.Forms
                             uiCbbChart2.SelectedIndex = 2;
                             break;
                         //IVGM
-                        case 0x51:
+                        case (int)DeviceTypeEnum.高频逆变器IVGM:
                             List<string> dtrIVGM = this.GetChartNames(typeof(IVGMRealTimeData));
                             uiCbbChart1.DataSource = dtrIVGM;
                             uiCbbChart2.DataSource = dtrIVGM;
@@ -430,18 +430,18 @@ namespace EDMS.Forms
             switch (CurrentSelectedDeviceType)
             {
                 //BMS
-                case 0x30:
-                case 0x70:
-                case 0x77:
+                case (int)DeviceTypeEnum.电池包BMS:
+                case (int)DeviceTypeEnum.低压电池包BMS:
+                case (int)DeviceTypeEnum.高压电池包BMS:
                     strSql = "select * from tbRealTimeDataBMS";
                     break;
                 //DCDC
-                case 0x10:
-                case 0x50:
+                case (int)DeviceTypeEnum.工频逆变器:
+                case (int)DeviceTypeEnum.高频逆变器:
                     strSql = "select * from tbRealTimeDataINV";
                     break;
                 //IVGM
-                case 0x51:
+                case (int)DeviceTypeEnum.高频逆变器IVGM:
                     strSql = "select * from tbRealTimeDataIVGM";
                     break;
                 default:
