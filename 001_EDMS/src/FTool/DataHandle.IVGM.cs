@@ -38,11 +38,11 @@ namespace EDMS.FTool
         {
             // Only the last two characters are read, so the sub type must end in the system
             // voltage; a string shorter than two characters makes Substring throw.
-            string strS = strSubType.Substring(strSubType.Length - 2, 2);
+            string strSysVolt = strSubType.Substring(strSubType.Length - 2, 2);
             // The result is the number of 12 V blocks: "12" gives 1, "24" gives 2, "48" gives 4.
-            if (strS == "12") return 1;
-            else if (strS == "24") return 2;
-            else if (strS == "48") return 4;
+            if (strSysVolt == "12") return 1;
+            else if (strSysVolt == "24") return 2;
+            else if (strSysVolt == "48") return 4;
             else return 4;
         }
 
@@ -364,16 +364,16 @@ namespace EDMS.FTool
             if ((data & 0x0001) == 0) strMsg += "逆变器与BMS未连接,";
             else strMsg += "逆变器与BMS已连接,";
 
-            string strBuffer2 = "";
+            string strSlaveAddrs = "";
             // Starting at 1 keeps the connection bit out of the address list; a mask of 0x0006
             // gives addresses "1、2".
             for (int i = 1; i < 16; i++)
             {
                 if ((data & (0x0001 << i)) != 0)
-                    strBuffer2 += i + "、";
+                    strSlaveAddrs += i + "、";
             }
             // With no address bits set, the brackets are empty.
-            strMsg = strMsg + "已通讯的从机地址[" + strBuffer2.TrimEnd('、') + "]";
+            strMsg = strMsg + "已通讯的从机地址[" + strSlaveAddrs.TrimEnd('、') + "]";
 
             return strMsg;
         }

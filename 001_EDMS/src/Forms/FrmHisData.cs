@@ -73,7 +73,7 @@ namespace EDMS.Forms
 
         private List<string> GetChartNames(Type typeRt)
         {
-            List<string> dirDatas = new List<string>();
+            List<string> chartNames = new List<string>();
 
             //获取BMSRealTimeData对象的所有特性 
             //Get all features of BMSRealTimeData object.
@@ -107,15 +107,15 @@ namespace EDMS.Forms
                     // instead of Name_en, so GetParamName matches on the property name.
                     if (GlobalParams.CurrentSelectedLanguage == MultiLanguageEnum.中文)
                     {
-                        dirDatas.Add(nameCn + unit);
+                        chartNames.Add(nameCn + unit);
                     }
                     else
                     {
-                        dirDatas.Add(name + unit);
+                        chartNames.Add(name + unit);
                     }
                 }
             }
-            return dirDatas;
+            return chartNames;
         }
 
         //Get param name by chart name.
@@ -263,9 +263,9 @@ namespace EDMS.Forms
                         case (int)DeviceTypeEnum.电池包BMS:
                         case (int)DeviceTypeEnum.低压电池包BMS:
                         case (int)DeviceTypeEnum.高压电池包BMS:
-                            List<string> dtrBMS = this.GetChartNames(typeof(BMSRealTimeData));
-                            uiCbbChart1.DataSource = dtrBMS;
-                            uiCbbChart2.DataSource = dtrBMS;
+                            List<string> chartNamesBMS = this.GetChartNames(typeof(BMSRealTimeData));
+                            uiCbbChart1.DataSource = chartNamesBMS;
+                            uiCbbChart2.DataSource = chartNamesBMS;
 
                             // Default selections are positions in the attribute-driven name list,
                             // so each list must have at least 3 entries for battery or inverter
@@ -276,18 +276,18 @@ namespace EDMS.Forms
                         //DCDC
                         case (int)DeviceTypeEnum.工频逆变器:
                         case (int)DeviceTypeEnum.高频逆变器:
-                            List<string> dtrINV = this.GetChartNames(typeof(INVRealTimeData));
-                            uiCbbChart1.DataSource = dtrINV;
-                            uiCbbChart2.DataSource = dtrINV;
+                            List<string> chartNamesINV = this.GetChartNames(typeof(INVRealTimeData));
+                            uiCbbChart1.DataSource = chartNamesINV;
+                            uiCbbChart2.DataSource = chartNamesINV;
 
                             uiCbbChart1.SelectedIndex = 1;
                             uiCbbChart2.SelectedIndex = 2;
                             break;
                         //IVGM
                         case (int)DeviceTypeEnum.高频逆变器IVGM:
-                            List<string> dtrIVGM = this.GetChartNames(typeof(IVGMRealTimeData));
-                            uiCbbChart1.DataSource = dtrIVGM;
-                            uiCbbChart2.DataSource = dtrIVGM;
+                            List<string> chartNamesIVGM = this.GetChartNames(typeof(IVGMRealTimeData));
+                            uiCbbChart1.DataSource = chartNamesIVGM;
+                            uiCbbChart2.DataSource = chartNamesIVGM;
 
                             uiCbbChart1.SelectedIndex = 5;
                             uiCbbChart2.SelectedIndex = 6;

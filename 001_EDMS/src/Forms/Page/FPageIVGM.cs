@@ -530,7 +530,7 @@ namespace EDMS.Forms.Page
                 {
                     string strTime = "";
                     DateTime dt = DateTime.Now;
-                    ushort dUT = 0;
+                    ushort usTime = 0;
                     if (dpc.ParamSettingValue.Trim() != "")
                     {
                         strTime = dpc.ParamSettingValue;
@@ -551,8 +551,8 @@ namespace EDMS.Forms.Page
                     if (UIDataTimePickerDialog.ShowDateTimePickerDialog(this, ref dt, dsi.TimeFormat, UILocalize.SelectTitle, UILocalize.PleaseSelect))
                     {
                         strTime = dt.ToString(dsi.TimeFormat);
-                        dUT = DataHandle.GetUshortByStrTime(strTime);
-                        AddOrUpdateDicEEPROM(dpc.ParamAddr, new ushort[] { dUT });
+                        usTime = DataHandle.GetUshortByStrTime(strTime);
+                        AddOrUpdateDicEEPROM(dpc.ParamAddr, new ushort[] { usTime });
                         dgvs[e.RowIndex].ParamSettingValue = strTime;
                         dgv.DataSource = dgvs;
                         dgv.Refresh();
