@@ -464,7 +464,7 @@ namespace ELRELOR
             ucbtnTrans.TabStop = false;
             ucbtnTrans.TipsColor = Color.FromArgb(232, 30, 99);
             ucbtnTrans.TipsText = "";
-            ucbtnTrans.BtnClick += new EventHandler(ucBtnExt6_BtnClick);
+            ucbtnTrans.BtnClick += new EventHandler(ucbtnTrans_BtnClick);
             ucBtnEMeter.BackColor = Color.White;
             ucBtnEMeter.BtnBackColor = Color.White;
             ucBtnEMeter.BtnFont = new Font("微软雅黑", 10f);

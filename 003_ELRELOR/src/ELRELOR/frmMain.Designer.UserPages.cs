@@ -80,7 +80,7 @@ namespace ELRELOR
             this.ucbtnDeleteCur.TabStop = false;
             this.ucbtnDeleteCur.TipsColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(30)))), ((int)(((byte)(99)))));
             this.ucbtnDeleteCur.TipsText = "";
-            this.ucbtnDeleteCur.BtnClick += new System.EventHandler(this.ucBtnExt2_BtnClick);
+            this.ucbtnDeleteCur.BtnClick += new System.EventHandler(this.ucbtnDeleteCur_BtnClick);
             this.ucbtnSendUsrDef.BackColor = System.Drawing.Color.White;
             this.ucbtnSendUsrDef.BtnBackColor = System.Drawing.Color.White;
             this.ucbtnSendUsrDef.BtnFont = new System.Drawing.Font("微软雅黑", 10F);

@@ -286,7 +286,7 @@ namespace ELRELOR
                 uctbTempVari.Text = ucsFCSwitch.Checked ? "0" : "32";
         }
 
-        private void ucBtnExt6_BtnClick(object sender, EventArgs e)
+        private void ucbtnTrans_BtnClick(object sender, EventArgs e)
         {
             SetThePannelVisible(pnTransAndUsrDef, set_pannel_list);
         }
@@ -446,7 +446,7 @@ namespace ELRELOR
             ucbtnReadUsrDef_BtnClick(null, null);
         }
 
-        private void ucBtnExt2_BtnClick(object sender, EventArgs e)
+        private void ucbtnDeleteCur_BtnClick(object sender, EventArgs e)
         {
             DialogResult dialogResult = MessageBox.Show(this, "Would you want to delete select UsrDefine configuration?",
                 "Delete Configuration Dialog:", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
