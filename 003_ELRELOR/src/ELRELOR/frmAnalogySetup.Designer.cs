@@ -91,7 +91,7 @@ namespace ELRELOR
             this.uctbDegree.TabIndex = 29;
             this.uctbDegree.Text = "360";
             this.uctbDegree.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.uctbDegree.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxEx1_KeyPress);
+            this.uctbDegree.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.uctbSignedNumber_KeyPress);
             // 
             // uctbFactor
             // 
@@ -119,7 +119,7 @@ namespace ELRELOR
             this.uctbFactor.TabIndex = 29;
             this.uctbFactor.Text = "1.0";
             this.uctbFactor.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.uctbFactor.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxEx3_KeyPress);
+            this.uctbFactor.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.uctbFactor_KeyPress);
             // 
             // uctbUnit
             // 
@@ -175,7 +175,7 @@ namespace ELRELOR
             this.uctbMaxValue.TabIndex = 29;
             this.uctbMaxValue.Text = "100";
             this.uctbMaxValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.uctbMaxValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxEx1_KeyPress);
+            this.uctbMaxValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.uctbSignedNumber_KeyPress);
             // 
             // uctbMinValue
             // 
@@ -203,7 +203,7 @@ namespace ELRELOR
             this.uctbMinValue.TabIndex = 29;
             this.uctbMinValue.Text = "0";
             this.uctbMinValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.uctbMinValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxEx1_KeyPress);
+            this.uctbMinValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.uctbSignedNumber_KeyPress);
             // 
             // label5
             // 

@@ -45,7 +45,7 @@ namespace ELRELOR
         /// <summary>
         /// Backspace (char 8) always passes. Used by the min, max and degree boxes.
         /// </summary>
-        private void textBoxEx1_KeyPress(object sender, KeyPressEventArgs e)
+        private void uctbSignedNumber_KeyPress(object sender, KeyPressEventArgs e)
         {
             string str = "-0123456789.";
             if (e.KeyChar != (Char)8)
@@ -57,7 +57,7 @@ namespace ELRELOR
         /// <summary>
         /// Without '-', a negative factor cannot be typed.
         /// </summary>
-        private void textBoxEx3_KeyPress(object sender, KeyPressEventArgs e)
+        private void uctbFactor_KeyPress(object sender, KeyPressEventArgs e)
         {
             string str = "0123456789.";
             if (e.KeyChar != (Char)8)
