@@ -13,7 +13,7 @@ namespace Tests.ELRELOR
 {
     /// <summary>
     /// One frmBoot with its port open on one end of a socat pty pair, shared by the boot tests: Mono's
-    /// runtime can crash when several of frmBoot's reader threads are aborted (btnOpen_Click closes the
+    /// runtime can crash when several of frmBoot's reader threads are aborted (btn_openser_Click closes the
     /// port and aborts its reader), so the port is opened and closed once. The process needs
     /// stubs/ptyshim in LD_PRELOAD so that SerialPort opens the pty.
     /// </summary>
@@ -34,7 +34,7 @@ namespace Tests.ELRELOR
             Field<List<string>>("strlistPortName").Add(host);
             Field<ComboBox>("cmbSerial").Items.Add("Boot device (" + host + ")");
             Field<ComboBox>("cmbSerial").SelectedIndex = 0;
-            Click("btnOpen_Click");
+            Click("btn_openser_Click");
         }
 
         public string Dev => Path.Combine(dir, "dev");
@@ -48,7 +48,7 @@ namespace Tests.ELRELOR
             // Closes the port through the form's own button; the form is disposed without Close,
             // whose FormClosing handler calls Application.Exit().
             Field<System.Windows.Forms.Timer>("timer1").Enabled = false;
-            if (Field<System.IO.Ports.SerialPort>("serialPort1").IsOpen) Click("btnOpen_Click");
+            if (Field<System.IO.Ports.SerialPort>("serialPort1").IsOpen) Click("btn_openser_Click");
             form.Dispose();
             if (!socat.HasExited) socat.Kill();
             socat.WaitForExit();
@@ -106,7 +106,7 @@ namespace Tests.ELRELOR
                     }
                 };
                 timer.Start();
-                rig.Click("button2_Click");
+                rig.Click("btn_open_Click");
             }
             Assert.Contains("firmware size" + firmware.Length + "byte", Log);
         }
@@ -127,7 +127,7 @@ namespace Tests.ELRELOR
             rig.Click("btn_reset_Click");
             WaitFor("goto bootloader ok");
             ChooseFirmware();
-            rig.Click("button1_Click");
+            rig.Click("btn_send_Click");
             WaitFor("Data send complete");
             rig.Click("btn_app_Click");
             WaitFor("Download finished begin running");
@@ -142,7 +142,7 @@ namespace Tests.ELRELOR
         public void DownloadTimesOutWhenDeviceIsSilent()
         {
             ChooseFirmware();
-            rig.Click("button1_Click");
+            rig.Click("btn_send_Click");
             WaitFor("Download timeout", 8000);
             Assert.False(rig.Field<FileStream>("fs").CanRead);
         }

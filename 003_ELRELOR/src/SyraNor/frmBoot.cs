@@ -208,7 +208,7 @@ namespace SyraNor
 
             return crc_result;
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_send_Click(object sender, EventArgs e)
         {
             if (!serialPort1.IsOpen)
             {
@@ -461,7 +461,7 @@ namespace SyraNor
             serialPort1.Write(App_CMD, 0, 6);
         }
 
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmBoot_FormClosing(object sender, FormClosingEventArgs e)
         {
             //尝试关闭串口
             if (serialPort1.IsOpen)
@@ -492,7 +492,7 @@ namespace SyraNor
             }
         }
 
-        private void btnOpen_Click(object sender, EventArgs e)
+        private void btn_openser_Click(object sender, EventArgs e)
         {
             if (!serialPort1.IsOpen)
             {
@@ -535,7 +535,7 @@ namespace SyraNor
 
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btn_open_Click(object sender, EventArgs e)
         {
             var open = new OpenFileDialog();
             try

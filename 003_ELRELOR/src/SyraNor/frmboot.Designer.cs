@@ -81,7 +81,7 @@ namespace SyraNor
             this.btn_openser.TabIndex = 2;
             this.btn_openser.Text = "Open Port";
             this.btn_openser.UseVisualStyleBackColor = true;
-            this.btn_openser.Click += new System.EventHandler(this.btnOpen_Click);
+            this.btn_openser.Click += new System.EventHandler(this.btn_openser_Click);
             // 
             // label21
             // 
@@ -125,7 +125,7 @@ namespace SyraNor
             this.btn_open.TabIndex = 5;
             this.btn_open.Text = "OpenFile";
             this.btn_open.UseVisualStyleBackColor = true;
-            this.btn_open.Click += new System.EventHandler(this.button2_Click);
+            this.btn_open.Click += new System.EventHandler(this.btn_open_Click);
             // 
             // btn_send
             // 
@@ -136,7 +136,7 @@ namespace SyraNor
             this.btn_send.TabIndex = 5;
             this.btn_send.Text = "Download";
             this.btn_send.UseVisualStyleBackColor = true;
-            this.btn_send.Click += new System.EventHandler(this.button1_Click);
+            this.btn_send.Click += new System.EventHandler(this.btn_send_Click);
             // 
             // btn_boot
             // 
@@ -199,7 +199,7 @@ namespace SyraNor
             this.Name = "frmBoot";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Bootloader downloader V100";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBoot_FormClosing);
             this.Load += new System.EventHandler(this.frmBoot_Load);
             this.grpSetup.ResumeLayout(false);
             this.grpSetup.PerformLayout();
