@@ -95,7 +95,7 @@ namespace ELRELOR
                     {
                         // Serialised as "Name:Value;" pairs, for example
                         // "MinValue:0;MaxValue:100;".
-                        config_content = config_content + item.Name + ":" + item.GetValue((object)rcv_analogy_properity_set, null).ToString() + ";";
+                        config_content = config_content + item.Name + ":" + item.GetValue(rcv_analogy_properity_set, null).ToString() + ";";
                     }
                 }
                 // Key is the channel number padded to two digits, for example Tag 3 gives

@@ -594,7 +594,7 @@ namespace ELRELOR
                         // The float is stored big-endian at bytes 3-6 of the reply. It is reversed
                         // to match BitConverter's little-endian order, so 0x41 0x20 0x00 0x00
                         // gives 10.0.
-                        result = BitConverter.ToSingle(((Byte[])rcv_value).Skip(3).Take(4).ToArray().Reverse().ToArray().ToArray(), 0);
+                        result = BitConverter.ToSingle(rcv_value.Skip(3).Take(4).ToArray().Reverse().ToArray(), 0);
                         ((TextBox)c).Text = result.ToString("F2");
                     }
                 }
@@ -689,24 +689,24 @@ namespace ELRELOR
                         // The hex view lists each byte from offset 4 as two digits followed by a
                         // space.
                         for (int i = 4; i < data.Length; i++)
-                            str += (((byte)data[i]).ToString("X2")) + " ";
+                            str += (data[i].ToString("X2")) + " ";
                         tbUsrDefRead.Text += ("Defined Cmd:\r\n" + str);
                     }
                     else
                     {
-                        tbUsrDefRead.Text += ("Defined Cmd:\r\n" + Encoding.ASCII.GetString(((byte[])data).Skip(4).Take(data.Length - 4).ToArray()));
+                        tbUsrDefRead.Text += ("Defined Cmd:\r\n" + Encoding.ASCII.GetString(data.Skip(4).Take(data.Length - 4).ToArray()));
                     }
 
                     if (chkHexUsrDefUsr.Checked)
                     {
                         string str = "";
                         for (int i = 4; i < data.Length; i++)
-                            str += (((byte)data[i]).ToString("X2")) + " ";
+                            str += (data[i].ToString("X2")) + " ";
                         tbUsrDefReadUsr.Text += ("Defined Cmd:\r\n" + str);
                     }
                     else
                     {
-                        tbUsrDefReadUsr.Text += ("Defined Cmd:\r\n" + Encoding.ASCII.GetString(((byte[])data).Skip(4).Take(data.Length - 4).ToArray()));
+                        tbUsrDefReadUsr.Text += ("Defined Cmd:\r\n" + Encoding.ASCII.GetString(data.Skip(4).Take(data.Length - 4).ToArray()));
                     }
 
                     GC.Collect();
