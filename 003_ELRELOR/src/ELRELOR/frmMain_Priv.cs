@@ -647,8 +647,7 @@ namespace ELRELOR
                 if (slaveId == 0)
                     return;
 
-                float temp = DisHexValueEmeter(grp, rcv_data);
-                temp.ToString("F2");
+                DisHexValueEmeter(grp, rcv_data);
 
                 GC.Collect();
                 GC.SuppressFinalize(this);
