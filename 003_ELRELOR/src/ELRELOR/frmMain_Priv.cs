@@ -276,7 +276,6 @@ namespace ELRELOR
                     // relays), 4 means two (16), and 6 means four (32). A count of 5, or more than
                     // 6, passes the checks and leaves out_status all zero.
                     int state_num = ch.Split(',').Length;
-                    string[] get_str = ch.Split(',');
                     if (state_num < 3)
                         return;
                     if ((state_num == 3 && !ch.Split(',')[2].StartsWith("OK"))
@@ -381,7 +380,6 @@ namespace ELRELOR
                 else if (ch.StartsWith("RELAY-KEY-255"))
                 {
                     int key_num = ch.Split(',').Length;
-                    string[] get_str = ch.Split(',');
                     if (key_num < 4)
                         return;
                     // Only a 4-field reply is checked for OK. A longer reply goes straight on to
@@ -399,7 +397,6 @@ namespace ELRELOR
                 else if (ch.StartsWith("RELAY-AON-255"))
                 {
                     int set_num = ch.Split(',').Length;
-                    string[] get_str = ch.Split(',');
                     if (set_num < 4)
                         return;
                     if (set_num == 4 && !ch.Split(',')[3].StartsWith("OK"))
@@ -414,7 +411,6 @@ namespace ELRELOR
                 else if (ch.StartsWith("RELAY-AOF-255"))
                 {
                     int aof_num = ch.Split(',').Length;
-                    string[] get_str = ch.Split(',');
                     if (aof_num < 4)
                         return;
                     if (aof_num == 4 && !ch.Split(',')[3].StartsWith("OK"))
@@ -429,7 +425,6 @@ namespace ELRELOR
                 else if (ch.StartsWith("RELAY-SET_ALL-255"))
                 {
                     int setall_num = ch.Split(',').Length;
-                    string[] get_str = ch.Split(',');
                     if (setall_num < 4)
                         return;
                     // This set-all reply shares the "All Relay Off" failure text with the AOF
