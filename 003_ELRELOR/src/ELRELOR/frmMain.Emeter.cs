@@ -124,23 +124,23 @@ namespace ELRELOR
 
         private void SaveReadEmeterAddr()
         {
-            GroupBox one = null;
+            GroupBox grp = null;
             foreach (Control item in pnUsrEmeter.Controls)
             {
                 if (item is GroupBox)
                 {
                     if (select_grp_dis_tag == Convert.ToInt32(((GroupBox)item).Tag))
                     {
-                        one = (GroupBox)item;
+                        grp = (GroupBox)item;
                     }
                 }
             }
 
 
-            if (one == null) return;
+            if (grp == null) return;
 
             byte addr = 0;
-            foreach (Control item in one.Controls)
+            foreach (Control item in grp.Controls)
             {
                 if (item is HZH_Controls.Controls.TextBoxEx)
                 {

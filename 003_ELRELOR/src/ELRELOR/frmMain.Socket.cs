@@ -699,7 +699,7 @@ namespace ELRELOR
                 msg = string.Format("RELAY-KEY-255,{0},0", cmbRelaySelect.SelectedIndex + 1);
             }
             Send(PacketType.READ_CLOSE_ALL_RLY, Encoding.ASCII.GetBytes(msg));
-            DateTime oldtime3 = DateTime.Now;
+            DateTime start_time = DateTime.Now;
             // Keeps the toggle button disabled for one second while pumping messages, so the UI
             // stays live and repeated clicks are ignored.
             do
@@ -707,7 +707,7 @@ namespace ELRELOR
                 btnRlyToggle.Enabled = false;
                 System.Windows.Forms.Application.DoEvents();
             }
-            while (oldtime3.AddSeconds(1.0) > DateTime.Now);
+            while (start_time.AddSeconds(1.0) > DateTime.Now);
             btnRlyToggle.Enabled = true;
         }
 

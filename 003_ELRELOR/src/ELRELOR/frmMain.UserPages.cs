@@ -609,19 +609,19 @@ namespace ELRELOR
             }
             ReadCtlProperityFromIni();
             SetTextByLanguageSelect();
-            string dealWith = "";
+            string marks16 = "";
             // This builds "01#,02#,...,16#", then joins two copies with ';' to give the default
             // marks for both groups.
             for (int i = 0; i < 16; i++)
             {
                 if (i == 15)
-                    dealWith += string.Format("{0:D2}#", i + 1);
+                    marks16 += string.Format("{0:D2}#", i + 1);
                 else
-                    dealWith += string.Format("{0:D2}#,", i + 1);
+                    marks16 += string.Format("{0:D2}#,", i + 1);
             }
-            dealWith += ";" + dealWith;
-            SetMarksWithInput(dealWith);
-            SetMarksWithAnalogy(dealWith);
+            marks16 += ";" + marks16;
+            SetMarksWithInput(marks16);
+            SetMarksWithAnalogy(marks16);
         }
 
         private void ucbtnAutoReport_BtnClick(object sender, EventArgs e)

@@ -164,8 +164,8 @@ namespace ELRELOR
                             // full-scale raw value. For example, with Min -50 and Max 50 the
                             // factor is 500/100 = 5, so raw 250 becomes 50 and then 50 + Min = 0.
                             float temp_val = BitConverter.ToInt16(data, Convert.ToInt32(((UCMeter)c).Tag) * 2 - 1);
-                            float time_factor = (float)500 / (((UCMeter)c).MaxValue - ((float)((UCMeter)c).MinValue));//500 is the max dislay value
-                            float temp = temp_val / time_factor;
+                            float scale_factor = (float)500 / (((UCMeter)c).MaxValue - ((float)((UCMeter)c).MinValue));//500 is the max dislay value
+                            float temp = temp_val / scale_factor;
                             // A negative MinValue means the scale is centred. The mapped value is
                             // offset by Min and then truncated to an int before dividing by
                             // LyzDisFactor.
