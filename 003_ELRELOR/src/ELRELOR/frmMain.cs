@@ -115,7 +115,7 @@ namespace ELRELOR
             // The client is set up from the text boxes rather than the INI directly, so the boxes
             // must be filled first; a stored port that is empty, non-numeric or above 65535 is
             // left for Connect to refuse.
-            _client.SocketBufferSize = 4096;
+            _client.SocketBufferSize = MaxPacketSize;
             _client.Async = true;
             _client.Address = tbServerIP.Text.Trim();
             if (ushort.TryParse(tbServerPort.Text.Trim(), out ushort port))
