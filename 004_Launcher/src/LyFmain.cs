@@ -328,56 +328,56 @@ namespace Launcher
         {
            
 
-            int aaa = 0;
+            int index = 0;
 
-            List<string> G = new List<string>();
-            G = LoadLib.Load.Getruns("lySname", name: "LyDatename.xml");
+            List<string> names = new List<string>();
+            names = LoadLib.Load.Getruns("lySname", name: "LyDatename.xml");
 
             List<string> LyTname = new List<string>();
             LyTname = LoadLib.Load.Getruns("lySTmap", name: "LyDatename.xml");
             List<string> lySurls = new List<string>();
             lySurls = LoadLib.Load.Getruns("lySUrl", name: "LyDatename.xml");
-            List<string> CenoT = new List<string>();
-            CenoT = LoadLib.Load.Getruns("lySCenont", name: "LyDatename.xml");
+            List<string> stories = new List<string>();
+            stories = LoadLib.Load.Getruns("lySCenont", name: "LyDatename.xml");
             // Only 120 tiles exist, so more than 120 names runs past the end of this list and
             // throws.
             List<puddingbutton> puddin = this.GetFormTas();
-            // The body runs before the count is checked, so G must hold at least one name.
-            // LyTname, lySurls and CenoT must each be at least as long as G. Extra entries in
-            // those lists are ignored.
+            // The body runs before the count is checked, so names must hold at least one entry.
+            // LyTname, lySurls and stories must each be at least as long as names. Extra entries
+            // in those lists are ignored.
             do
             {
 
                 // Argument order differs from the read order: tile name first, then tile, title,
                 // URL and story text.
-                this.SetOrings(LyTname[aaa], puddin[aaa], G[aaa], lySurls[aaa], CenoT[aaa]);
+                this.SetOrings(LyTname[index], puddin[index], names[index], lySurls[index], stories[index]);
                
-                aaa++;
+                index++;
 
-            } while (G.ToArray().Length != aaa);
+            } while (names.ToArray().Length != index);
 
 
 
         }
 
         /// <summary>
-        /// The defaults only make the parameters optional. formTa is used without a null check, so
+        /// The defaults only make the parameters optional. tile is used without a null check, so
         /// it must be a real tile.
         /// </summary>
-        public void SetOrings(string bName = "", puddingbutton formTa = null,string Title = "", string url = "", string Storyback = "")
+        public void SetOrings(string tileName = "", puddingbutton tile = null,string Title = "", string url = "", string Storyback = "")
         {
 
-            formTa.name = bName;
+            tile.name = tileName;
             
             #region 设置参数
-            formTa.SetName(
+            tile.SetName(
                 Title, url, Storyback
                 );
             // The click action is built from the same title, story and URL just shown on the tile,
             // so the text and the action always match.
             SteamLinkButton ofb = new SteamLinkButton(Title, Storyback, url);
 
-            formTa.setbutons(ofb);
+            tile.setbutons(ofb);
             #endregion
 
         }
@@ -657,8 +657,8 @@ namespace Launcher
                 string text = this.textBox1.Text.Trim();
                  // The name list is read from the XML again on every search, so edits to the file
                  // take effect without a restart.
-                 List<string> L = LoadLib.Load.Getruns("lySname", name: "LyDatename.xml");
-                    foreach (var item in L)
+                 List<string> names = LoadLib.Load.Getruns("lySname", name: "LyDatename.xml");
+                    foreach (var item in names)
                     {
 
                         // Exact, case-sensitive match on the whole name; partial names and
@@ -768,31 +768,31 @@ namespace Launcher
         /// </summary>
         public  void LoadBimgccControls()
         {
-            int T = 0;
+            int index = 0;
             // Controls must be created and added on the thread that owns the form, which Invoke
             // provides.
             this.Invoke(new MethodInvoker(() =>
             {
 
-                List<string> TN = new List<string>();
-                TN = LoadLib.Load.Getruns("lyTname", "LYBimgcc.xml");
+                List<string> captions = new List<string>();
+                captions = LoadLib.Load.Getruns("lyTname", "LYBimgcc.xml");
                               
                 List<string> X = new List<string>();
                 X = LoadLib.Load.Getruns("lyX", "LYBimgcc.xml");
 
                 List<string> Y = new List<string>();
                 Y = LoadLib.Load.Getruns("lyY", "LYBimgcc.xml");
-                // Same pattern as SetSuoName: the body runs once before the check, so TN needs at
-                // least one entry. X and Y need at least as many entries as TN.
+                // Same pattern as SetSuoName: the body runs once before the check, so captions
+                // needs at least one entry. X and Y need at least as many entries as captions.
                 do
                 {
                     UCBimgcc uCBimgcc2 = new UCBimgcc();
                     // X and Y must be integer text. Convert.ToInt32 throws FormatException on
                     // anything else, and a null entry becomes 0.
-                    uCBimgcc2.setr(TN[T], Convert.ToInt32(X[T]), Convert.ToInt32(Y[T]));
+                    uCBimgcc2.setr(captions[index], Convert.ToInt32(X[index]), Convert.ToInt32(Y[index]));
                     this.Conladd(this.CoreTab, uCBimgcc2);
-                    T++;
-                } while (TN.ToArray().Length != T);
+                    index++;
+                } while (captions.ToArray().Length != index);
              
 
 
