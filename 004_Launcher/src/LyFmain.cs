@@ -330,15 +330,11 @@ namespace Launcher
 
             int index = 0;
 
-            List<string> names = new List<string>();
-            names = LoadLib.Load.Getruns("lySname", name: "LyDatename.xml");
+            List<string> names = LoadLib.Load.Getruns("lySname", name: "LyDatename.xml");
 
-            List<string> LyTname = new List<string>();
-            LyTname = LoadLib.Load.Getruns("lySTmap", name: "LyDatename.xml");
-            List<string> lySurls = new List<string>();
-            lySurls = LoadLib.Load.Getruns("lySUrl", name: "LyDatename.xml");
-            List<string> stories = new List<string>();
-            stories = LoadLib.Load.Getruns("lySCenont", name: "LyDatename.xml");
+            List<string> LyTname = LoadLib.Load.Getruns("lySTmap", name: "LyDatename.xml");
+            List<string> lySurls = LoadLib.Load.Getruns("lySUrl", name: "LyDatename.xml");
+            List<string> stories = LoadLib.Load.Getruns("lySCenont", name: "LyDatename.xml");
             // Only 120 tiles exist, so more than 120 names runs past the end of this list and
             // throws.
             List<puddingbutton> puddin = this.GetFormTas();
@@ -774,14 +770,11 @@ namespace Launcher
             this.Invoke(new MethodInvoker(() =>
             {
 
-                List<string> captions = new List<string>();
-                captions = LoadLib.Load.Getruns("lyTname", "LYBimgcc.xml");
+                List<string> captions = LoadLib.Load.Getruns("lyTname", "LYBimgcc.xml");
                               
-                List<string> X = new List<string>();
-                X = LoadLib.Load.Getruns("lyX", "LYBimgcc.xml");
+                List<string> X = LoadLib.Load.Getruns("lyX", "LYBimgcc.xml");
 
-                List<string> Y = new List<string>();
-                Y = LoadLib.Load.Getruns("lyY", "LYBimgcc.xml");
+                List<string> Y = LoadLib.Load.Getruns("lyY", "LYBimgcc.xml");
                 // Same pattern as SetSuoName: the body runs once before the check, so captions
                 // needs at least one entry. X and Y need at least as many entries as captions.
                 do
