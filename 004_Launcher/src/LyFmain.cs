@@ -350,7 +350,7 @@ namespace Launcher
                
                 index++;
 
-            } while (names.ToArray().Length != index);
+            } while (names.Count != index);
 
 
 
@@ -785,7 +785,7 @@ namespace Launcher
                     uCBimgcc2.setr(captions[index], Convert.ToInt32(X[index]), Convert.ToInt32(Y[index]));
                     this.Conladd(this.CoreTab, uCBimgcc2);
                     index++;
-                } while (captions.ToArray().Length != index);
+                } while (captions.Count != index);
              
 
 
