@@ -371,9 +371,7 @@ namespace Launcher
                 );
             // The click action is built from the same title, story and URL just shown on the tile,
             // so the text and the action always match.
-            SteamLinkButton ofb = new SteamLinkButton(Title, Storyback, url);
-
-            tile.setbutons(ofb);
+            tile.setbutons(new SteamLinkButton(Title, Storyback, url));
             #endregion
 
         }
