@@ -154,7 +154,7 @@ namespace RenleDex
             resources.GetString("GetTagTypeBox.Items2")});
             this.GetTagTypeBox.Name = "GetTagTypeBox";
             this.toolTip1.SetToolTip(this.GetTagTypeBox, resources.GetString("GetTagTypeBox.ToolTip"));
-            this.GetTagTypeBox.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.GetTagTypeBox.SelectedIndexChanged += new System.EventHandler(this.GetTagTypeBox_SelectedIndexChanged);
             // 
             // label1
             // 
@@ -168,7 +168,7 @@ namespace RenleDex
             this.AutoGetTagBtn.Name = "AutoGetTagBtn";
             this.toolTip1.SetToolTip(this.AutoGetTagBtn, resources.GetString("AutoGetTagBtn.ToolTip"));
             this.AutoGetTagBtn.UseVisualStyleBackColor = true;
-            this.AutoGetTagBtn.Click += new System.EventHandler(this.button3_Click);
+            this.AutoGetTagBtn.Click += new System.EventHandler(this.AutoGetTagBtn_Click);
             // 
             // htmlpanel1
             // 

@@ -61,7 +61,7 @@ namespace RenleDex
             mytf.x = 0;
             mytf.y = 0;
         }
-        private void button3_Click(object sender, EventArgs e)
+        private void AutoGetTagBtn_Click(object sender, EventArgs e)
         {
             try
             {
@@ -153,7 +153,7 @@ namespace RenleDex
             }
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void GetTagTypeBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             
            
