@@ -59,8 +59,8 @@ namespace RenleDex
                 {
                     url = "http://" + url; // 不存在，则添加 http://     
                 }
-                int FindHrefPosition = url.IndexOf("?"); // 查是否存在查询参数     
-                if (FindHrefPosition > 1)
+                int queryPosition = url.IndexOf("?"); // 查是否存在查询参数     
+                if (queryPosition > 1)
                 {
                     url = url.Substring(0, url.LastIndexOf("/") + 1);
                 }
@@ -230,23 +230,23 @@ namespace RenleDex
             wait(1500);
             IntPtr hwndParent = FindWindow(null, "Internet 属性");
             IntPtr hwndChild = FindWindowEx(hwndParent, 0, null, "常规");
-            IntPtr hwndChild2 = FindWindowEx(hwndChild, 0, "Button", "删除(&D)...");
+            IntPtr hwndDeleteButton = FindWindowEx(hwndChild, 0, "Button", "删除(&D)...");
             // 245 is BM_CLICK; posted so this thread is not blocked while the delete dialog opens.
-            PostMessage(hwndChild2, 245, 0, 0);
+            PostMessage(hwndDeleteButton, 245, 0, 0);
             wait(1500);
-            IntPtr hwnd2 = FindWindow(null, "删除浏览历史记录");
-            if(hwnd2==IntPtr.Zero)
+            IntPtr hwndDeleteDialog = FindWindow(null, "删除浏览历史记录");
+            if(hwndDeleteDialog==IntPtr.Zero)
             {
                 // The delete dialog title differs between Windows versions, so both titles are
                 // tried.
-                hwnd2 = FindWindow(null, "删除浏览的历史记录");
+                hwndDeleteDialog = FindWindow(null, "删除浏览的历史记录");
             }
-            IntPtr hwnd3 = FindWindowEx(hwnd2, 0, "Button", "删除(&D)");
+            IntPtr hwndDialogDeleteButton = FindWindowEx(hwndDeleteDialog, 0, "Button", "删除(&D)");
             // Sent rather than posted, so it returns only after the click is handled.
-            SendMessage(hwnd3, 245, 0, 0);
+            SendMessage(hwndDialogDeleteButton, 245, 0, 0);
             wait(1500);
-            IntPtr hwnd4 = FindWindowEx(hwndParent, 0, "Button", "确定");
-            SendMessage(hwnd4, 245, 0, 0);
+            IntPtr hwndOkButton = FindWindowEx(hwndParent, 0, "Button", "确定");
+            SendMessage(hwndOkButton, 245, 0, 0);
             wait(2000);
         }
         public static void ResetSession()
