@@ -423,12 +423,12 @@ namespace RenleDex
             {
                 // Pinning one window unpins every other Webrowser in the same MDI parent, so at
                 // most one is pinned.
-                foreach (Form i in this.MdiParent.MdiChildren)
+                foreach (Form child in this.MdiParent.MdiChildren)
                 {
-                    if (i.GetType().Name == "Webrowser")
+                    if (child.GetType().Name == "Webrowser")
                     {
-                        (i as Webrowser).showtoplable.Text = rm.GetString("Top");
-                        (i as Webrowser).showtoplable.Tag = false;
+                        (child as Webrowser).showtoplable.Text = rm.GetString("Top");
+                        (child as Webrowser).showtoplable.Tag = false;
                     }
                 }
                 showtoplable.Tag = true;
