@@ -28,9 +28,7 @@ namespace RenleDex
                 path = webrowser.Properties.Resources_cn6.ResourceManager.BaseName;
             }
             // Only the base name is reused; a new manager is created on each call.
-            ResourceManager resEx = new ResourceManager(path, Assembly.GetExecutingAssembly());
-
-            return resEx;
+            return new ResourceManager(path, Assembly.GetExecutingAssembly());
         }
     }
 
