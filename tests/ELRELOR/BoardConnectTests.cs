@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using HZH_Controls.Controls;
 using Models;
@@ -57,26 +56,26 @@ namespace Tests.ELRELOR
         {
             TcpListener board = new TcpListener(IPAddress.Loopback, 0);
             board.Start();
-            Task<Socket> accepted = board.AcceptSocketAsync();
+            Socket line = null;
             try
             {
                 using (BoardSession s = new BoardSession(connect: false, startBoard: false))
                 {
                     s.Get<TextBox>("tbServerPort").Text = ((IPEndPoint)board.LocalEndpoint).Port.ToString();
                     s.Click("btnConnectSwitch");
+                    line = board.AcceptSocket();
                     byte[] first = MainboardReply(1), second = MainboardReply(2);
 
-                    accepted.Result.Send(first.Concat(second.Take(10)).ToArray());
+                    line.Send(first.Concat(second.Take(10)).ToArray());
                     Assert.True(BoardSession.Wait(() => s.Get<Label>("lblStm32Version").Text == "Board Version:1.0.0"));
-                    accepted.Result.Send(second.Skip(10).ToArray());
+                    line.Send(second.Skip(10).ToArray());
                     Assert.True(BoardSession.Wait(() => s.Get<Label>("lblStm32Version").Text == "Board Version:2.0.0"));
                 }
             }
             finally
             {
                 board.Stop();
-                if (accepted.IsCompleted)
-                    accepted.Result.Close();
+                line?.Close();
             }
         }
 
