@@ -388,16 +388,7 @@ namespace EDMS.Forms.Page
 
                         Thread.Sleep(200);
                     }
-                    this.Invoke(new Action(() =>
-                    {
-                        foreach (var item in listToSend)
-                        {
-                            if (this.DicEEPROMSettingValues.ContainsKey(item.Key) && this.DicEEPROMSettingValues[item.Key] == item.Value)
-                            {
-                                this.DicEEPROMSettingValues.Remove(item.Key);
-                            }
-                        }
-                    }));
+                    this.RemoveSentEEPROMSettings(listToSend);
                     this.InvokeEventReadEEPROMDataTrigger();
                 }));
             }

@@ -327,17 +327,7 @@ namespace EDMS.Forms.Page
                     }
 
                     //清除修改字典
-                    this.Invoke(new Action(() =>
-                    {
-                        foreach (var item in pendingValues)
-                        {
-                            ushort[] current;
-                            if (DicEEPROMSettingValues.TryGetValue(item.Key, out current) && current == item.Value)
-                            {
-                                DicEEPROMSettingValues.Remove(item.Key);
-                            }
-                        }
-                    }));
+                    RemoveSentEEPROMSettings(pendingValues);
                     // After all the writes, a fresh read of the stored settings is requested.
                     InvokeEventReadEEPROMDataTrigger();
                 });

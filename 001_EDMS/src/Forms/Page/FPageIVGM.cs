@@ -694,16 +694,7 @@ namespace EDMS.Forms.Page
                     // The sent entries are removed after every address has been tried, whether or not
                     // it succeeded; entries edited meanwhile stay queued. The stored data is then
                     // re-read so the grids show the device's values.
-                    this.Invoke(new Action(() =>
-                    {
-                        foreach (var item in listToSend)
-                        {
-                            if (DicEEPROMSettingValues.ContainsKey(item.Key) && DicEEPROMSettingValues[item.Key] == item.Value)
-                            {
-                                DicEEPROMSettingValues.Remove(item.Key);
-                            }
-                        }
-                    }));
+                    RemoveSentEEPROMSettings(listToSend);
                     InvokeEventReadEEPROMDataTrigger();
                 });
             }

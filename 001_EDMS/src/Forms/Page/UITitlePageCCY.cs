@@ -155,6 +155,25 @@ namespace EDMS.Forms.Page
         }
 
         /// <summary>
+        /// Removes the sent entries from DicEEPROMSettingValues on the page's thread. An address
+        /// edited while the writes ran holds a new array, so it stays queued.
+        /// </summary>
+        protected void RemoveSentEEPROMSettings(List<KeyValuePair<ushort, ushort[]>> sent)
+        {
+            this.Invoke(new Action(() =>
+            {
+                foreach (var item in sent)
+                {
+                    ushort[] current;
+                    if (DicEEPROMSettingValues.TryGetValue(item.Key, out current) && current == item.Value)
+                    {
+                        DicEEPROMSettingValues.Remove(item.Key);
+                    }
+                }
+            }));
+        }
+
+        /// <summary>
         /// 触发读EEPROM数据
         /// </summary>
         public virtual void InvokeEventReadEEPROMDataTrigger()
