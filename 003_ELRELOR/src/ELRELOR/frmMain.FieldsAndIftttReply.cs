@@ -128,9 +128,9 @@ namespace ELRELOR
             // Receive callbacks come from the socket thread, and the list boxes may only be
             // changed on the UI thread. The method re-enters itself through Invoke and does the
             // work in the else branch.
-            if (lbIfttt.InvokeRequired)
+            if (InvokeRequired)
             {
-                lbIfttt.Invoke(new ParseReadIftttHandler(ParseReadIftttLogic), new object[] { data });
+                Invoke(new ParseReadIftttHandler(ParseReadIftttLogic), new object[] { data });
             }
 
             else

@@ -21,11 +21,11 @@ namespace ELRELOR
             // control would throw.
             if (this.gbReadInputs.IsDisposed)
                 return;
-            if (this.gbReadInputs.InvokeRequired)
+            if (this.InvokeRequired)
             {
                 // Replies arrive on the socket thread. Invoke marshals the call back onto the UI
                 // thread, and the same data goes to this method there.
-                this.gbReadInputs.Invoke(new ParseReadIoLogicHandler(this.ParseReadIoLogic), new object[] { data });
+                this.Invoke(new ParseReadIoLogicHandler(this.ParseReadIoLogic), new object[] { data });
             }
             else
             {
@@ -77,9 +77,9 @@ namespace ELRELOR
         {
             if (this.gbReadTemp.IsDisposed)
                 return;
-            if (this.gbReadTemp.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                this.gbReadTemp.Invoke(new ParseReadTempLogicHandler(this.ParseReadTempLogic), new object[] { data });
+                this.Invoke(new ParseReadTempLogicHandler(this.ParseReadTempLogic), new object[] { data });
             }
             else
             {
@@ -125,9 +125,9 @@ namespace ELRELOR
         {
             if (this.gbReadAnalog.IsDisposed)
                 return;
-            if (this.gbReadAnalog.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                this.gbReadAnalog.Invoke(new ParseReadAnalogLogicHandler(this.ParseReadAnalogLogic), new object[] { data });
+                this.Invoke(new ParseReadAnalogLogicHandler(this.ParseReadAnalogLogic), new object[] { data });
             }
             else
             {
@@ -451,11 +451,11 @@ namespace ELRELOR
         {
             if (this.gbAutoreportSet.IsDisposed)
                 return;
-            if (this.gbAutoreportSet.InvokeRequired)
+            if (this.InvokeRequired)
             {
                 // The state is read from bFlagAutoReportOnoff, which must already be set before
                 // this runs.
-                this.gbAutoreportSet.Invoke(new ParseOnoffAutoReportHandler(this.ParseOnoffAutoReportLogic));
+                this.Invoke(new ParseOnoffAutoReportHandler(this.ParseOnoffAutoReportLogic));
             }
             else
             {
@@ -485,9 +485,9 @@ namespace ELRELOR
         {
             if (this.tpSetting.IsDisposed)
                 return;
-            if (this.tpSetting.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                this.tpSetting.Invoke(new ParseReadMainboardParamHandler(this.ParseReadMainboardParamLogic), new object[] { data });
+                this.Invoke(new ParseReadMainboardParamHandler(this.ParseReadMainboardParamLogic), new object[] { data });
             }
             else
             {
@@ -556,9 +556,9 @@ namespace ELRELOR
         {
             if (this.tbRcvTransContent.IsDisposed)
                 return;
-            if (this.tbRcvTransContent.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                this.tbRcvTransContent.Invoke(new TransRcvStrDisHandler(this.TransRcvStrDis), new object[] { rcv_str });
+                this.Invoke(new TransRcvStrDisHandler(this.TransRcvStrDis), new object[] { rcv_str });
             }
             else
             {
@@ -655,9 +655,9 @@ namespace ELRELOR
         {
             if (this.gbUsrDefCmd.IsDisposed)
                 return;
-            if (this.gbUsrDefCmd.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                this.gbUsrDefCmd.Invoke(new ParseReadUsrDefCmdHandler(this.ParseReadUsrDefCmd), new object[] { data });
+                this.Invoke(new ParseReadUsrDefCmdHandler(this.ParseReadUsrDefCmd), new object[] { data });
             }
             else
             {
