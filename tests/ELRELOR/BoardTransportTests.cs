@@ -72,6 +72,10 @@ namespace Tests.ELRELOR
                 s.Get<ComboBox>("cmbUsrDefChannelUsr").SelectedIndex = 2;
                 s.Get<TextBox>("tbUsrDefDisUsr").Text = "AT+PING";
                 TextBox read = s.Get<TextBox>("tbUsrDefReadUsr");
+                // The reply handler must show the slot from the UI thread, not the socket thread.
+                int uiThread = System.Threading.Thread.CurrentThread.ManagedThreadId;
+                bool offThread = false;
+                read.TextChanged += (o, e) => offThread |= System.Threading.Thread.CurrentThread.ManagedThreadId != uiThread;
 
                 s.Click("ucbtnSendUsrDef");
 
@@ -85,6 +89,7 @@ namespace Tests.ELRELOR
                 Assert.Equal(new[] { "Would you want to delete select UsrDefine configuration?" }, s.Dialogs);
                 s.WaitForTip("Clear UsrDefine Configuration Success!");
                 Assert.True(BoardSession.Wait(() => read.Text == "Read Channel Success, but it is empty!"), read.Text);
+                Assert.False(offThread, "the slot was shown from the socket thread");
             }
         }
 
