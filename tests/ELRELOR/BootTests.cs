@@ -65,7 +65,7 @@ namespace Tests.ELRELOR
     {
         private readonly BootRig rig;
         // 20 whole packets and a short one: enough for the log box to scroll.
-        private readonly byte[] firmware = new byte[20 * 1024 + 300];
+        private byte[] firmware = new byte[20 * 1024 + 300];
         private Process device;
 
         public BootTests(BootRig rig)
@@ -100,7 +100,7 @@ namespace Tests.ELRELOR
                     {
                         ComboBox name = dialog.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                         Button open = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open");
-                        if (name == null || open == null) continue;
+                        if (name == null || open == null) { dialog.Close(); continue; }
                         name.Text = Path.Combine(rig.dir, "fw.bin");
                         open.PerformClick();
                     }
@@ -112,10 +112,12 @@ namespace Tests.ELRELOR
         }
 
         [Theory]
-        [InlineData(-1)]
-        [InlineData(3)]
-        public void DownloadsFirmwareAndStartsIt(int noisyPacket)
+        [InlineData(-1, 300)]
+        [InlineData(3, 300)]
+        [InlineData(-1, 0)]
+        public void DownloadsFirmwareAndStartsIt(int noisyPacket, int remainder)
         {
+            firmware = new byte[20 * 1024 + remainder];
             string image = Path.Combine(rig.dir, "image" + noisyPacket + ".bin");
             device = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BootDevice.exe")}\" {rig.Dev} {image} {noisyPacket}") { UseShellExecute = false, RedirectStandardOutput = true });
             device.StandardOutput.ReadLine();
@@ -131,11 +133,14 @@ namespace Tests.ELRELOR
             WaitFor("Data send complete");
             rig.Click("btn_app_Click");
             WaitFor("Download finished begin running");
+            string line;
+            while ((line = device.StandardOutput.ReadLine()) != null && !line.StartsWith("application started"))
+                Assert.DoesNotContain("packet 21/20", line);
             log.TextChanged -= written;
             Assert.False(offThread, "the log was written from another thread than the form's");
             Assert.Equal(noisyPacket >= 0, Log.Contains("Data send error,send again"));
             // The device keeps whole 1024-byte packets: the last one padded with zeros.
-            Assert.Equal(firmware.Concat(new byte[1024 - 300]), File.ReadAllBytes(image));
+            Assert.Equal(firmware.Concat(new byte[(1024 - remainder) % 1024]), File.ReadAllBytes(image));
         }
 
         [Fact]
@@ -145,6 +150,19 @@ namespace Tests.ELRELOR
             rig.Click("btn_send_Click");
             WaitFor("Download timeout", 8000);
             Assert.False(rig.Field<FileStream>("fs").CanRead);
+            // The same file chosen again is opened anew.
+            rig.Field<TextBox>("textBox1").Clear();
+            ChooseFirmware();
+        }
+
+        [Fact]
+        public void OpenPortWithNoPortListed_DoesNothing()
+        {
+            using (var boot = new frmBoot())
+            {
+                typeof(frmBoot).GetMethod("btn_openser_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(boot, new object[] { null, EventArgs.Empty });
+                Assert.False(((System.IO.Ports.SerialPort)typeof(frmBoot).GetField("serialPort1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(boot)).IsOpen);
+            }
         }
 
         public void Dispose()

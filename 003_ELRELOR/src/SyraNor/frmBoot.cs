@@ -312,7 +312,7 @@ namespace SyraNor
                 {
                     send_data_zheng();
                 }
-                else if (packet_send == packet_zheng)
+                else if ((packet_send == packet_zheng) && (packet_yu > 0))
                 {
                     send_data_yu();
                 }
@@ -494,7 +494,7 @@ namespace SyraNor
 
         private void btn_openser_Click(object sender, EventArgs e)
         {
-            if (!serialPort1.IsOpen)
+            if (!serialPort1.IsOpen && cmbSerial.SelectedIndex >= 0)
             {
                 // The combo box index maps to strlistPortName because both are filled in the same
                 // order.
@@ -541,7 +541,7 @@ namespace SyraNor
             try
             {
                 open.ShowDialog();
-                if (text_file.Text != open.FileName)
+                if (text_file.Text != open.FileName || !fs.CanRead)
                 {
                     text_file.Text = open.FileName;
                     // The stream stays open until the transfer ends, fails or times out.
