@@ -99,6 +99,22 @@ namespace Tests.RenleDex
             }
         }
 
+        [Theory]
+        [InlineData(3, "WebCoordinate")]
+        [InlineData(4, "ScreenCoordinate")]
+        public void AutoGetTagKeepsTheCoordinateMode(int mode, string marker)
+        {
+            using (Getelement g = new Getelement(2052))
+            {
+                g.Show();
+                // The panel lists three modes; a host that offers the page and screen modes adds them.
+                g.GetTagTypeBox.Items.AddRange(new object[] { "page", "screen" });
+                g.GetTagTypeBox.SelectedIndex = mode;
+                AutoGet(g, "AutoGetTagBtn", src => new[] { src.IndexOf("<a class=\"x\" href=\"/2\""), 1 });
+                Assert.Equal(marker, g.tagnameBox.Text);
+            }
+        }
+
         [Fact]
         public void AutoGetCodeTakesStartEndTextAndPositions()
         {

@@ -127,8 +127,8 @@ namespace RenleDex
                 {
                     tagnameBox.ReadOnly = true;
                     tagattribnamebox.Enabled = true;
-                    tagnameBox.Text = "TagCoordinate";
-                    if (mytf.tagname != null)
+                    tagnameBox.Text = GetTagTypeBox.SelectedIndex == 2 ? "TagCoordinate" : GetTagTypeBox.SelectedIndex == 3 ? "WebCoordinate" : "ScreenCoordinate";
+                    if (mytf.tagname != null && GetTagTypeBox.SelectedIndex == 2)
                     {
                         if (mytf.tagname != "")
                         {
